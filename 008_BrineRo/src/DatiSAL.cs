@@ -1,0 +1,20 @@
+namespace BrineRo
+{
+    /// <summary>
+    /// Progress-stage reference with a single unchecked field.
+    /// </summary>
+    public class DatiSAL
+    {
+        public string RiferimentoFase;
+
+
+
+
+
+
+
+
+        
+
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Web.Http;
+using System.Web.Http.Description;
+using VelroVel.DTO;
+using VelroVel.Service;
+
+namespace Velrovel.WebServices.Controllers
+{
+    public class ComposizionePietanzaController : BaseApiController<DTOComposizionePietanza,ComposizionePietanzaService>
+    {
+        [ResponseType(typeof(List<DTOComposizionePietanza>))]
+        public override IHttpActionResult Get()
+        {
+            return base.Get();
+        }
+
+    }
+
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Web.Http;
+using System.Web.Http.Description;
+using VelroVel.DTO;
+using VelroVel.Service;
+
+namespace Velrovel.WebServices.Controllers
+{
+    public class GiacenzaLightController : BaseApiController<DTOGiacenzaLight,GiacenzaLightService>
+    {
+        [ResponseType(typeof(List<DTOGiacenzaLight>))]
+        public override IHttpActionResult Get()
+        {
+            return base.Get();
+        }
+
+       
+    }
+
+}
