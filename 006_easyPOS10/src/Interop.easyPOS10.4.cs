@@ -16,30 +16,40 @@ namespace easyPOS10
         /// This setter and its getter share DispId 0x68030004 because they are the put and get
         /// halves of one dispatch property. Late-bound callers see a single member under that id.
         /// </summary>
-        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_isRistampa([In, Out] ref bool p0);
-        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
-        bool get_isRistampa();
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_NumeroDocumento([In, Out] ref int p0);
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
-        int get_NumeroDocumento();
-        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_NumeroTransazioneGestionale([In, Out] ref int p0);
-        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)]
-        int get_NumeroTransazioneGestionale();
-        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_numeroComanda([In, Out] ref int p0);
-        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)]
-        int get_numeroComanda();
+        [DispId(0x68030004)]
+        bool isRistampa
+        {
+            [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+            [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
+        [DispId(0x68030003)]
+        int NumeroDocumento
+        {
+            [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+            [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
+        [DispId(0x68030002)]
+        int NumeroTransazioneGestionale
+        {
+            [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+            [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
+        [DispId(0x68030001)]
+        int numeroComanda
+        {
+            [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+            [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
         /// <summary>
         /// DateTime crosses as a COM DATE, so values are limited to the range and precision of an
         /// OLE Automation date.
         /// </summary>
-        [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_DataDocumento([In, Out] ref DateTime p0);
-        [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)]
-        DateTime get_DataDocumento();
+        [DispId(0x68030000)]
+        DateTime DataDocumento
+        {
+            [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+            [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
     }
 
     /// <summary>
@@ -49,10 +59,12 @@ namespace easyPOS10
     [ComImport, ComConversionLoss, Guid("E672D659-19BD-4F0F-9112-09E3544436E2"), TypeLibType((short) 0x10d0)]
     public interface _Sala
     {
-        [DispId(0x6803000c), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_id([In, Out] ref int p0);
-        [DispId(0x6803000c), MethodImpl(MethodImplOptions.InternalCall)]
-        int get_id();
+        [DispId(0x6803000c)]
+        int id
+        {
+            [DispId(0x6803000c), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+            [DispId(0x6803000c), MethodImpl(MethodImplOptions.InternalCall)] get;
+        }
         /// <summary>
         /// The result crosses as a VARIANT, so the runtime type of the returned object depends on
         /// what the callee stores in it. All five arguments are in/out and may be overwritten.
@@ -64,19 +76,24 @@ namespace easyPOS10
         bool load([In, Out] ref int id);
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
         bool loadLight([In, Out] ref int id);
-        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_Descrizione();
-        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_Descrizione([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
-        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
-        double get_percentualeServizio();
-        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_percentualeServizio([In, Out] ref double p0);
-        [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)]
-        int get_idMagazzino();
-        [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_idMagazzino([In, Out] ref int p0);
+        [DispId(0x68030008)]
+        string Descrizione
+        {
+            [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+            [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.BStr)] set;
+        }
+        [DispId(0x68030007)]
+        double percentualeServizio
+        {
+            [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+        }
+        [DispId(0x68030006)]
+        int idMagazzino
+        {
+            [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+        }
         [DispId(0x60030011), MethodImpl(MethodImplOptions.InternalCall)]
         bool eliminaSala();
         [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall)]
@@ -97,43 +114,55 @@ namespace easyPOS10
         /// </summary>
         [DispId(0x60030017), MethodImpl(MethodImplOptions.InternalCall)]
         void refreshStatoSalaTavoliSpecificati([In, Out] ref Array idTavoliDaAggiornare);
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_pathImmagineSfondo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_pathImmagineSfondo();
+        [DispId(0x68030003)]
+        string pathImmagineSfondo
+        {
+            [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.BStr)] set;
+            [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+        }
         [DispId(0x60030018), MethodImpl(MethodImplOptions.InternalCall)]
         bool allineaTavoli([In, Out] ref int dX, [In, Out] ref int dY, [In, Out] ref int maxX, [In, Out] ref int maxY);
-        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)]
-        bool get_inserimentoCoperti();
-        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_inserimentoCoperti([In, Out] ref bool p0);
+        [DispId(0x68030002)]
+        bool inserimentoCoperti
+        {
+            [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+        }
     }
 
     [ComImport, Guid("33B06B83-1F76-4FCE-88E5-23DCA4ABF13E"), TypeLibType((short) 0x10d0)]
     public interface _Sconto
     {
-        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
-        int get_id();
-        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_id([In, Out] ref int p0);
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
-        kTipoSconto get_TipoSconto();
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_TipoSconto([In, Out] ref kTipoSconto p0);
-        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)]
-        double get_Valore();
-        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_Valore([In, Out] ref double p0);
-        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)]
-        int get_Posizione();
-        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_Posizione([In, Out] ref int p0);
-        [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_Descrizione();
-        [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_Descrizione([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        [DispId(0x68030004)]
+        int id
+        {
+            [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+        }
+        [DispId(0x68030003)]
+        kTipoSconto TipoSconto
+        {
+            [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+        }
+        [DispId(0x68030002)]
+        double Valore
+        {
+            [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+        }
+        [DispId(0x68030001)]
+        int Posizione
+        {
+            [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] get;
+            [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set;
+        }
+        [DispId(0x68030000)]
+        string Descrizione
+        {
+            [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+            [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.BStr)] set;
+        }
     }
 
     [ComImport, TypeLibType((short) 0x10d0), Guid("55C69A94-E918-4D13-A973-6BF13DA0848C")]
