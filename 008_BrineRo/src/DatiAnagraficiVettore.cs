@@ -1,0 +1,9 @@
+namespace BrineRo
+{
+    /// <summary>
+    /// Carrier data of DatiTrasporto, which nothing fills.
+    /// </summary>
+    public class DatiAnagraficiVettore
+    {
+    }
+}
