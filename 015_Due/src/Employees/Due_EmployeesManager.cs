@@ -140,7 +140,7 @@ namespace Due.Employees
                         presenza = dm.tabPersonale_Presenze.CreateObject();
                         // The new id is one above the highest stored id, or 1 on an empty table.
                         // For example, a highest id of 41 gives 42.
-                        presenza.id = (dm.tabPersonale_Presenze.Max(p => p.id) ?? 0) + 1;
+                        presenza.id = (dm.tabPersonale_Presenze.Max(p => (long?)p.id) ?? 0) + 1;
                         presenza.IdPersonale = employeeId;
                         presenza.DataPresenzaOraFine = DateTime.Now;
                         presenza.UtenteCreaz = username;
@@ -188,7 +188,7 @@ namespace Due.Employees
             dm.Refresh(RefreshMode.StoreWins, dm.tabPersonale_Presenze);
             tabPersonale_Presenze presenza = dm.tabPersonale_Presenze.CreateObject();
             // Same id rule as the exit rows: highest id plus one, or 1 when the table is empty.
-            presenza.id = ( dm.tabPersonale_Presenze.Max(p => p.id) ?? 0 ) + 1;
+            presenza.id = ( dm.tabPersonale_Presenze.Max(p => (long?)p.id) ?? 0 ) + 1;
             presenza.IdPersonale = employeeId;
             presenza.DataPresenzaOraInizio = DateTime.Now;
             presenza.UtenteCreaz = username;

@@ -1,0 +1,7 @@
+namespace Due.Utils
+{
+    public enum Due_LogLevels
+    {
+        Info
+    }
+}
