@@ -17,7 +17,7 @@ namespace showReport90
                 this.components.Dispose();
             }
             base.Dispose(disposing);
-            Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
+            if (disposing) Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
         }
 
         [System.Diagnostics.DebuggerStepThrough] 

@@ -125,6 +125,8 @@ namespace showReport90
                                 // instance.
                                 FileSystem.Kill(AppDomain.CurrentDomain.BaseDirectory + @"\ShowReport90.sem");
                             }
+
+                            Application.Run(frm);
                         }
                         else
                         {
