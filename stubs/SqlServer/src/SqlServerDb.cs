@@ -131,8 +131,8 @@ namespace SqlServer
             s = Regex.Replace(s, @"\(\s*NOLOCK\s*\)", "", I);
             s = Regex.Replace(s, @"(\[dbo\]|\bdbo)\s*\.\s*", "", I);
             s = Regex.Replace(s, @"\bdue_Easypos\s*\.\s*", "", I);
-            // N'text' literals (009).
-            s = Regex.Replace(s, @"(?<![\w'])N'", "'");
+            // N'text' literals (009); whole literals are skipped, so an N inside one stays.
+            s = Regex.Replace(s, @"(?<!\w)N(?='(?:[^']|'')*')|'(?:[^']|'')*'", m => m.Value == "N" ? "" : m.Value);
             // Functions: ISNULL is a SQLite keyword, the registered function needs quoting.
             s = Regex.Replace(s, @"(?<![\[\w])ISNULL\s*\(", "[ISNULL](", I);
             // Types in CAST/CONVERT: (n)varchar(MAX) and DATETIME.
