@@ -5,11 +5,7 @@
 CREATE TABLE tabMagazzini (
     IdMagazzino INTEGER PRIMARY KEY AUTOINCREMENT,
     Magazzino TEXT,
-    OrdineVisualizzazione INTEGER,
-    Locked TEXT,
-    dataAgg DATETIME,
-    UtenteUltimoAccesso TEXT,
-    codice TEXT
+    OrdineVisualizzazione INTEGER
 );
 
 -- 008 BrineRo (FatturaPA export): settings, customers, invoices and their code tables.

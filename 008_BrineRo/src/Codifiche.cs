@@ -62,18 +62,9 @@ namespace BrineRo
         };
 
         /// <summary>
-        /// Tax regimes of the seller (RegimeFiscale).
-        /// </summary>
-        public static readonly List<string> RegimiFiscali = new List<string>
-        {
-            "RF01", "RF02", "RF04", "RF05", "RF06", "RF07", "RF08", "RF09", "RF10", "RF11", "RF12", "RF13",
-            "RF14", "RF15", "RF16", "RF17", "RF18", "RF19"
-        };
-
-        /// <summary>
         /// Payment typologies of the suite (tabScadenzePagamenti.idTipologiaPagamento) to the
-        /// FatturaPA payment methods. The suite numbers its typologies in the order of the FatturaPA
-        /// table, so 5 (bonifico) is MP05, the only one that carries an IBAN.
+        /// FatturaPA payment methods. The first commit gives no ids for the typologies: they are taken to
+        /// follow the order of the FatturaPA table (5, bonifico, is MP05, the only one with an IBAN).
         /// </summary>
         private static readonly Dictionary<int, string> modalitaPagamento = new Dictionary<int, string>
         {
@@ -104,8 +95,9 @@ namespace BrineRo
 
         /// <summary>
         /// VAT rate types of the suite (tabAliquoteIva.IdTipoAliquota) that stand for a zero rate,
-        /// to the FatturaPA nature codes. Type 1 is the ordinary taxable rate and type 5 the split
-        /// payment (see utilityFatturaPa.GetStringEsigibilita): neither has a nature.
+        /// to the FatturaPA nature codes. Only type 5, the split payment, is known from the code
+        /// (utilityFatturaPa.GetStringEsigibilita); the first commit gives no other ids, so type 1 is
+        /// taken as the ordinary rate and the zero-rate types as 2-4 and 6-9 in the order of N1-N7.
         /// </summary>
         private static readonly Dictionary<int, string> naturaAliquota = new Dictionary<int, string>
         {

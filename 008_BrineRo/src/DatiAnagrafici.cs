@@ -40,12 +40,7 @@ namespace BrineRo
                 IdFiscaleIVA = new IdFiscaleIVA(sqlConnection);
                 Anagrafica = new Anagrafica(sqlConnection);
 
-                string regime = getPrimoValore(sqlConnection, utilityFatturaPa.sqlRecuperoRegimeFiscale()).ToUpper();
-                if (!Codifiche.RegimiFiscali.Contains(regime))
-                {
-                    throw new Exception("Regime fiscale aziendale non valido \n\rVerificare il codice regime fiscale nelle impostazioni azienda del gestionale");
-                }
-                RegimeFiscale = regime;
+                RegimeFiscale = getPrimoValore(sqlConnection, utilityFatturaPa.sqlRecuperoRegimeFiscale()).ToUpper();
 
                 Log.save_Log.saveEndLog();
             }

@@ -66,11 +66,6 @@ namespace BrineRo
                     }
                 }
 
-                if (DettaglioLinee.Count == 0)
-                {
-                    throw new Exception("La fattura non ha righe da esportare \n\rVerificare le righe della fattura");
-                }
-
                 save_Log.saveEndLog();
             }
             catch (Exception errorDatiBeniServizi)

@@ -54,6 +54,9 @@ namespace Due.Example
                 Console.WriteLine("entry recorded: id " + entry.id + " at " + entry.DataPresenzaOraInizio);
                 tabPersonale_Presenze closed = employees.CloseFirstAvailablePresence(byId, dm);
                 Console.WriteLine("closed presence " + closed.id + ": " + closed.DataPresenzaOraInizio + " - " + closed.DataPresenzaOraFine);
+                employees.RecordPresenceByEmployeeId(byId, "example", dm);
+                tabPersonale_Presenze openToday = employees.CloseFirstAvailablePresenceForTodayOnly(byId, "example", dm);
+                Console.WriteLine("exit for today (open today): closed presence " + openToday.id + ": " + openToday.DataPresenzaOraInizio + " - " + openToday.DataPresenzaOraFine);
                 tabPersonale_Presenze today = employees.CloseFirstAvailablePresenceForTodayOnly(byId, "example", dm);
                 Console.WriteLine("exit for today (none open, end-only row): id " + today.id + " start " + (today.DataPresenzaOraInizio == null ? "none" : today.DataPresenzaOraInizio.ToString()) + " end " + today.DataPresenzaOraFine);
                 Console.WriteLine("presences of employee 1: " + dm.tabPersonale_Presenze.Count(p => p.IdPersonale == 1));

@@ -233,8 +233,6 @@ static uint32_t register_name(char *name)
 
 /* CharSet.Auto on Mono/Linux marshals as UTF-8. */
 uint32_t RegisterWindowMessage(const char *name) { return register_name(name ? strdup(name) : NULL); }
-uint32_t RegisterWindowMessageA(const char *name) { return register_name(name ? strdup(name) : NULL); }
-uint32_t RegisterWindowMessageW(const WCHAR *name) { return register_name(to_utf8(name)); }
 
 /* No other Windows program is here to receive a message (a broadcast reaches none): result 0. */
 intptr_t SendMessage(void *hwnd, uint32_t msg, intptr_t wparam, intptr_t lparam) { return 0; }

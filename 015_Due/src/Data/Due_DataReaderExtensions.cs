@@ -15,11 +15,6 @@ namespace Due.Data
         /// </summary>
         public static DataTable ToDataTable(this IDataReader reader)
         {
-            if (reader == null)
-            {
-                throw new ArgumentNullException("reader");
-            }
-
             var righe = new List<object[]>();
             while (reader.Read())
             {

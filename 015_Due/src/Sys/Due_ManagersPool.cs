@@ -15,10 +15,6 @@ namespace Due.Sys
         // Methods...
         public static void AddManager(object manager)
         {
-            if (manager == null)
-            {
-                throw new ArgumentNullException("manager");
-            }
             lock (_managers)
             {
                 _managers[manager.GetType()] = manager;

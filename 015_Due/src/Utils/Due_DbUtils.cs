@@ -14,10 +14,6 @@ namespace Due.Utils
         /// </summary>
         public static void TrySaveChanges(ObjectContext dm, int maxAttempts, Action change, Action onConflict)
         {
-            if (dm == null)
-            {
-                throw new ArgumentNullException("dm");
-            }
             for (int attempt = 1; ; attempt++)
             {
                 change();

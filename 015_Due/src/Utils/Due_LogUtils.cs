@@ -10,10 +10,6 @@ namespace Due.Utils
         /// </summary>
         public static bool CanLog(ILog log, Due_LogLevels logLevel)
         {
-            if (log == null)
-            {
-                return false;
-            }
             switch (logLevel)
             {
                 case Due_LogLevels.Info:

@@ -10,10 +10,6 @@ namespace Due.Utils
         /// </summary>
         public static Version To4Version(string rawVersion)
         {
-            if (rawVersion == null)
-            {
-                throw new ArgumentNullException("rawVersion");
-            }
             string[] parts = rawVersion.Trim().Split('.');
             if (parts.Length > 4)
             {

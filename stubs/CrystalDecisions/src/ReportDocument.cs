@@ -38,7 +38,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             ExportOptions = new ExportOptions();
         }
 
-        public string FileName { get; private set; }
         public string Name { get; private set; }
         public bool IsLoaded { get; private set; }
         public string RecordSelectionFormula { get; set; } = "";
@@ -57,7 +56,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             string[] lines = File.ReadAllLines(filename);
             int at = 0;
             Parse(lines, ref at, false, filename);
-            FileName = filename;
             Name = Path.GetFileName(filename);
             IsLoaded = true;
         }
@@ -95,7 +93,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                         RecordSelectionFormula = value;
                         break;
                     case "Subreport":
-                        var sub = new ReportDocument { Name = name, FileName = file, IsLoaded = true };
+                        var sub = new ReportDocument { Name = name, IsLoaded = true };
                         at++;
                         sub.Parse(lines, ref at, true, file);
                         Subreports.Add(sub);
