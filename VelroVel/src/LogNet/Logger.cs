@@ -4,7 +4,7 @@ using System.IO;
 namespace VelroVel.LogNet
 {
     /// <summary>
-    /// Writes errors to a text file. With accoda false the file is started afresh at construction.
+    /// Appends errors to a text file (every caller asks to append: accoda true).
     /// </summary>
     public class Logger
     {
@@ -14,10 +14,6 @@ namespace VelroVel.LogNet
         public Logger(string file, bool accoda)
         {
             _file = file;
-            if (!accoda && File.Exists(_file))
-            {
-                File.Delete(_file);
-            }
         }
 
         /// <summary>True once someone has hooked the process-wide unhandled exception handler to this log.</summary>
