@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading.Tasks;
 using VelroVel.QRCode;
 using Xunit;
@@ -83,6 +84,18 @@ namespace Program.Tests.QRCode
 
             Assert.False(wrapper.PrintOnEscPosFromCommandFile(comandi, "127.0.0.1", PortaChiusa()));
             Assert.Contains("SocketException", wrapper.OutErrorDescription);
+        }
+
+        [Fact]
+        public void GenerateImageEscPos_TheCommandStringCarriesEveryByteThePrinterGets()
+        {
+            var wrapper = new QRCodeWrapper();
+            Assert.True(wrapper.GenerateQRCode("Tavolo 17 - conto 58,30 EUR", _cartella, "qr", (int)QRCodeWrapper.SupportedImageFormat.Bmp));
+            var immagine = Path.Combine(_cartella, "qr.Bmp");
+            Assert.True(wrapper.GenerateImageEscPos(immagine), wrapper.OutErrorDescription);
+            var inviati = Ricevi(porta => Assert.True(wrapper.PrintOnEscPosFromBmp(immagine, "127.0.0.1", porta)));
+            Assert.Contains(inviati, b => b >= 0x80);
+            Assert.Equal(inviati, Encoding.Default.GetBytes(wrapper.OutEscPosPrintCommand));
         }
 
         static int PortaChiusa()
