@@ -19,7 +19,8 @@ CREATE TABLE tabImpostazioni (
 CREATE TABLE tabStati (
     Codice TEXT PRIMARY KEY,
     Descrizione TEXT,
-    CodiceISO TEXT
+    CodiceISO TEXT,
+    CodiceContabilita TEXT
 );
 
 CREATE TABLE tabProvince (
@@ -43,7 +44,19 @@ CREATE TABLE tabClienti (
     PartitaIva TEXT,
     CodiceFiscale TEXT,
     PersonaFisica BIT,
-    CodiceUnivocoUfficio TEXT
+    CodiceUnivocoUfficio TEXT,
+    RagioneSociale2 TEXT,
+    Telefono TEXT,
+    Email TEXT,
+    CodiceCliente TEXT,
+    IdListino INTEGER,
+    Cliente BIT NOT NULL DEFAULT 0,
+    Fornitore BIT NOT NULL DEFAULT 0,
+    Contatto BIT NOT NULL DEFAULT 0,
+    WebUsername TEXT,
+    NoteCliente TEXT,
+    DataNascita DATETIME,
+    Attivo BIT NOT NULL DEFAULT 1
 );
 
 CREATE TABLE tabBancheClienti (
@@ -55,12 +68,20 @@ CREATE TABLE tabBancheClienti (
 
 CREATE TABLE tabAliquoteIva (
     Codice TEXT PRIMARY KEY,
-    IdTipoAliquota INTEGER
+    IdTipoAliquota INTEGER,
+    CodiceContabilita TEXT
 );
 
 CREATE TABLE tabCausali (
     IdCausale INTEGER PRIMARY KEY AUTOINCREMENT,
-    TipoDocumentoPA TEXT
+    TipoDocumentoPA TEXT,
+    Codice TEXT,
+    TipoCausale TEXT,
+    Ddt BIT NOT NULL DEFAULT 0,
+    Fatture BIT NOT NULL DEFAULT 0,
+    OC BIT,
+    Preventivo BIT,
+    IdCausaleCollegata INTEGER
 );
 
 CREATE TABLE tabTestateFatture (
@@ -86,7 +107,8 @@ CREATE TABLE tabDettaglioFatture (
     UM TEXT,
     Imponibile REAL,
     AliquotaIva REAL,
-    CodiceIva TEXT
+    CodiceIva TEXT,
+    IdConto INTEGER
 );
 
 CREATE TABLE tabScadenzePagamenti (
@@ -104,7 +126,12 @@ CREATE TABLE tabCasse (
 );
 CREATE TABLE PIZ_tabpietanze (
     Codice TEXT PRIMARY KEY,
-    Descrizione TEXT
+    Descrizione TEXT,
+    IdPietanza INTEGER UNIQUE,
+    IdCategoria INTEGER,
+    Prezzo REAL,
+    AliquotaIva REAL,
+    Attiva BIT DEFAULT 1
 );
 CREATE TABLE BI_Vendite (
     Data DATETIME, Ora INT, DataOra DATETIME, DataChiusura DATETIME, GiornoData TEXT,
@@ -258,3 +285,570 @@ CREATE TABLE ComponentsVersions (
     ComponentName TEXT PRIMARY KEY,
     Version TEXT
 );
+
+-- == issue 13: 011 web service frame ==
+-- == end issue 13 ==
+
+-- == issue 14: 011 retail services ==
+-- Articles, their variants and barcodes; scale barcode structures (TipoBarcode 0 weight, 1 price,
+-- 2 pieces; positions are 1-based) and the barcodes the handhelds acquire; stock, stock counts,
+-- warehouse movements (Locked: user holding the movement), price lists and prices, licences,
+-- user groups and permissions. Causali chain through IdCausaleCollegata.
+CREATE TABLE tabArticoli (
+    IdArticolo INTEGER PRIMARY KEY AUTOINCREMENT,
+    CodiceArticolo TEXT,
+    Descrizione TEXT,
+    UM TEXT,
+    CodiceIva TEXT,
+    AliquotaIva REAL,
+    PrezzoVenditaPredefinito REAL,
+    PrezzoAcquistoPredefinito REAL,
+    CodicePluBilancia TEXT,
+    Attivo BIT NOT NULL DEFAULT 1,
+    DataAgg DATETIME,
+    Um2 TEXT,
+    tipoUmVen INTEGER,
+    DescrizioneWeb TEXT,
+    Peso REAL,
+    IdCategoria INTEGER,
+    IdProduttore INTEGER
+);
+
+CREATE TABLE tabArticoliVarianti (
+    IdArticoloVariante INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdArticolo INTEGER,
+    Variante TEXT
+);
+
+CREATE TABLE tabBarcode (
+    IdBarcode INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdArticolo INTEGER,
+    IdArticoloVariante INTEGER,
+    Barcode TEXT,
+    Quantita REAL NOT NULL DEFAULT 1,
+    DataAgg DATETIME
+);
+
+CREATE TABLE tabBarcodePesoStruct (
+    idRiga INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    TipoBarcode INTEGER NOT NULL DEFAULT 0,
+    Prefisso TEXT,
+    LunghezzaBarcode INTEGER NOT NULL DEFAULT 13,
+    InizioCodice INTEGER NOT NULL DEFAULT 3,
+    LunghezzaCodice INTEGER NOT NULL DEFAULT 5,
+    InizioValore INTEGER NOT NULL DEFAULT 8,
+    LunghezzaValore INTEGER NOT NULL DEFAULT 5,
+    Decimali INTEGER NOT NULL DEFAULT 3
+);
+
+CREATE TABLE tabStrutturaAcquisizioneBarcode (
+    IdAcquisizione INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdTransazione INTEGER,
+    Barcode TEXT,
+    Quantita REAL NOT NULL DEFAULT 1,
+    Prezzo REAL,
+    IdArticolo INTEGER,
+    DataAcquisizione DATETIME
+);
+
+CREATE TABLE tabGiacenze (
+    IdGiacenza INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdArticolo INTEGER,
+    IdMagazzino INTEGER,
+    Giacenza REAL NOT NULL DEFAULT 0,
+    DataAgg DATETIME,
+    IdArticoloVariante INTEGER
+);
+
+CREATE TABLE tabInventario (
+    IdInventario INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdMagazzino INTEGER,
+    IdArticolo INTEGER,
+    Barcode TEXT,
+    Quantita REAL NOT NULL DEFAULT 0,
+    Utente TEXT,
+    DataInventario DATETIME
+);
+
+CREATE TABLE tabTestateMagazzino (
+    IdTestata INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdCausale INTEGER,
+    IdMagazzinoPartenza INTEGER,
+    IdMagazzinoDestinazione INTEGER,
+    IdCliente INTEGER,
+    IdDestinazione INTEGER,
+    NumeroDocumento INTEGER,
+    DataDocumento DATETIME,
+    Bollettario TEXT,
+    Note TEXT,
+    Locked TEXT,
+    DataAgg DATETIME
+);
+
+CREATE TABLE tabDettaglioMagazzino (
+    IdDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdTestata INTEGER,
+    IdArticolo INTEGER,
+    Barcode TEXT,
+    Descrizione TEXT,
+    Quantita REAL NOT NULL DEFAULT 0,
+    Prezzo REAL NOT NULL DEFAULT 0,
+    Sconto1 REAL NOT NULL DEFAULT 0,
+    Sconto2 REAL NOT NULL DEFAULT 0,
+    AliquotaIva REAL NOT NULL DEFAULT 0,
+    Importo REAL NOT NULL DEFAULT 0,
+    IdOrdineClienteDettaglio INTEGER,
+    IdOrdineFornitoreDettaglio INTEGER
+);
+
+CREATE TABLE TabTipoListini (
+    IdListino INTEGER PRIMARY KEY AUTOINCREMENT,
+    NomeListino TEXT,
+    predefinito BIT NOT NULL DEFAULT 0,
+    DataInizioVal DATETIME,
+    DataFineVal DATETIME,
+    Valuta TEXT
+);
+
+CREATE TABLE tabPrezziVendita (
+    IdPrezzoVendita INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdListino INTEGER,
+    IdArticolo INTEGER,
+    Prezzo REAL NOT NULL DEFAULT 0,
+    Sconto1 REAL NOT NULL DEFAULT 0,
+    Sconto2 REAL NOT NULL DEFAULT 0,
+    PrezzoIvato BIT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE tabPrezziAcquisto (
+    IdPrezzoAcquisto INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdArticolo INTEGER,
+    IdFornitore INTEGER,
+    Prezzo REAL NOT NULL DEFAULT 0,
+    Sconto1 REAL NOT NULL DEFAULT 0,
+    Sconto2 REAL NOT NULL DEFAULT 0,
+    Sconto3 REAL NOT NULL DEFAULT 0,
+    DataInizioVal DATETIME,
+    DataFineVal DATETIME
+);
+
+CREATE TABLE tabLicenze (
+    IdLicenza INTEGER PRIMARY KEY AUTOINCREMENT,
+    Modulo TEXT,
+    Descrizione TEXT,
+    NumeroPostazioni INTEGER,
+    DataScadenza DATETIME
+);
+
+CREATE TABLE tabGruppi (
+    IDGruppo INTEGER PRIMARY KEY AUTOINCREMENT,
+    NomeGruppo TEXT
+);
+
+CREATE TABLE tabPermessi (
+    IdPermesso INTEGER PRIMARY KEY AUTOINCREMENT,
+    IDGruppo INTEGER,
+    CodiceOperazione INTEGER,
+    Abilita BIT
+);
+-- == end issue 14 ==
+
+-- == issue 15: 011 order picking and parcels ==
+-- Customer and supplier orders picked by the handhelds (Stato: 0 open, 1 in picking, locked by
+-- UtenteLock; 2 suspended, 3 confirmed, 4 fulfilled) and parcels. Fulfilment writes warehouse movements
+-- (tabTestateMagazzino/tabDettaglioMagazzino, linked to the order rows).
+CREATE TABLE tabDestinazioniClienti (
+    IdDestinazione INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdCliente INTEGER,
+    Destinazione TEXT,
+    Indirizzo TEXT,
+    Paese TEXT
+);
+
+CREATE TABLE tabOrdiniClienti (
+    IdOrdineCliente INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdCliente INTEGER,
+    IdDestinazione INTEGER,
+    IdMagazzino INTEGER,
+    NumeroOrdine INTEGER,
+    DataOrdine DATETIME,
+    DataConsegna DATETIME,
+    Note TEXT,
+    Stato INTEGER NOT NULL DEFAULT 0,
+    UtenteLock TEXT,
+    DataLock DATETIME
+);
+
+CREATE TABLE tabOrdiniClientiDettaglio (
+    IdOrdineClienteDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdOrdineCliente INTEGER,
+    IdArticolo INTEGER,
+    Descrizione TEXT,
+    Quantita REAL NOT NULL DEFAULT 0,
+    QuantitaEvasa REAL NOT NULL DEFAULT 0,
+    Prezzo REAL NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tabOrdiniFornitori (
+    IdOrdineFornitore INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdFornitore INTEGER,
+    IdMagazzino INTEGER,
+    NumeroOrdine INTEGER,
+    DataOrdine DATETIME,
+    DataConsegna DATETIME,
+    Note TEXT,
+    Stato INTEGER NOT NULL DEFAULT 0,
+    UtenteLock TEXT,
+    DataLock DATETIME
+);
+
+CREATE TABLE tabOrdiniFornitoriDettaglio (
+    IdOrdineFornitoreDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdOrdineFornitore INTEGER,
+    IdArticolo INTEGER,
+    Descrizione TEXT,
+    Quantita REAL NOT NULL DEFAULT 0,
+    QuantitaEvasa REAL NOT NULL DEFAULT 0,
+    Prezzo REAL NOT NULL DEFAULT 0
+);
+
+CREATE TABLE tabColli (
+    IdCollo INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdentificativoCliente TEXT,
+    IdCliente INTEGER,
+    Barcode TEXT,
+    Descrizione TEXT,
+    Peso REAL,
+    DataCreazione DATETIME,
+    UtenteLock TEXT,
+    DataLock DATETIME
+);
+
+CREATE TABLE tabColliDettaglio (
+    IdColloDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdCollo INTEGER,
+    IdArticolo INTEGER,
+    Descrizione TEXT,
+    Quantita REAL NOT NULL DEFAULT 0,
+    Prezzo REAL NOT NULL DEFAULT 0
+);
+-- == end issue 15 ==
+
+-- == issue 16: 011 restaurant services ==
+-- 011 restaurant (waiters' tablets): rooms, tables and their states, order lines, bills, bookings
+-- and the menu (dishes: PIZ_tabpietanze above).
+CREATE TABLE PIZ_tabSale (
+    IdSala INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    Ordinamento INTEGER
+);
+
+CREATE TABLE PIZ_tabTipiStatoTavolo (
+    IdTipoStatoTavolo INTEGER PRIMARY KEY,
+    Descrizione TEXT
+);
+INSERT INTO PIZ_tabTipiStatoTavolo (IdTipoStatoTavolo, Descrizione) VALUES
+    (1, 'Libero'), (2, 'Occupato'), (3, 'Conto richiesto'), (4, 'Unito');
+
+CREATE TABLE PIZ_tabTavoli (
+    IdTavolo INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdSala INTEGER,
+    Descrizione TEXT,
+    NumeroPosti INTEGER,
+    IdTipoStatoTavolo INTEGER NOT NULL DEFAULT 1,
+    IdUtenteBlocco INTEGER,
+    IdTavoloUnito INTEGER,
+    IdTavoloPadre INTEGER,
+    SottoTavoliAbilitati BIT NOT NULL DEFAULT 0,
+    TurnoCorrente INTEGER NOT NULL DEFAULT 0,
+    DataModifica DATETIME
+);
+
+-- Order lines, one a dish or a variation (Variazione = 1, Riga of its dish); IdContoPDA is the
+-- bill that closed the line.
+CREATE TABLE PIZ_tabComande (
+    Id INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdComanda INTEGER,
+    IdTavolo INTEGER,
+    IdSala INTEGER,
+    Riga INTEGER,
+    IdArticolo INTEGER,
+    Formato INTEGER,
+    Variazione BIT NOT NULL DEFAULT 0,
+    IdVariazione INTEGER,
+    Descrizione TEXT,
+    Qta REAL,
+    Prezzo REAL,
+    Totale REAL,
+    Turno INTEGER NOT NULL DEFAULT 0,
+    Ora DATETIME,
+    IdUtente INTEGER,
+    IdStampante TEXT,
+    StampataAlmenoUnaVolta BIT NOT NULL DEFAULT 0,
+    Eliminato BIT NOT NULL DEFAULT 0,
+    IdContoPDA INTEGER
+);
+
+CREATE TABLE PIZ_tabModalitaChiusuraConto (
+    IdModalitaChiusuraConto INTEGER PRIMARY KEY,
+    Descrizione TEXT,
+    Definitiva BIT NOT NULL DEFAULT 1
+);
+INSERT INTO PIZ_tabModalitaChiusuraConto (IdModalitaChiusuraConto, Descrizione, Definitiva) VALUES
+    (1, 'Preconto', 0), (2, 'Scontrino', 1), (3, 'Ricevuta', 1), (4, 'Fattura', 1);
+
+CREATE TABLE PIZ_tabModalitaPagamento (
+    IdModalitaPagamento INTEGER PRIMARY KEY,
+    Descrizione TEXT
+);
+INSERT INTO PIZ_tabModalitaPagamento (IdModalitaPagamento, Descrizione) VALUES
+    (1, 'Contanti'), (2, 'Carta'), (3, 'Buono pasto');
+
+CREATE TABLE PIZ_tabConti (
+    IdConto INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdTavolo INTEGER,
+    IdComanda INTEGER,
+    IdModalitaChiusuraConto INTEGER,
+    IdModalitaPagamento INTEGER,
+    Imponibile REAL,
+    Sconto REAL,
+    Totale REAL,
+    Data DATETIME,
+    IdUtente INTEGER
+);
+
+CREATE TABLE PIZ_tabPrenotazioni (
+    IdPrenotazione INTEGER PRIMARY KEY AUTOINCREMENT,
+    Nominativo TEXT,
+    Telefono TEXT,
+    DataOra DATETIME,
+    NumeroPersone INTEGER,
+    IdTavolo INTEGER,
+    Note TEXT,
+    Utilizzata BIT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE PIZ_tabGruppiCategorie (
+    IdGruppoCategoria INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    Ordinamento INTEGER
+);
+
+CREATE TABLE PIZ_tabCategoriePietanze (
+    IdCategoria INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    IdGruppoCategoria INTEGER,
+    Ordinamento INTEGER,
+    Turno INTEGER NOT NULL DEFAULT 0,
+    Stampante TEXT
+);
+
+CREATE TABLE PIZ_tabFormatiPietanze (
+    IdFormato INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdPietanza INTEGER,
+    Descrizione TEXT,
+    Prezzo REAL
+);
+
+CREATE TABLE PIZ_tabComposizioniPietanze (
+    IdComposizione INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdPietanza INTEGER,
+    Ingrediente TEXT,
+    Quantita REAL,
+    UM TEXT
+);
+
+CREATE TABLE PIZ_tabMenu (
+    IdMenu INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    Prezzo REAL,
+    Attivo BIT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE PIZ_tabCategorieVariazioni (
+    IdCategoriaVariazione INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT
+);
+
+CREATE TABLE PIZ_tabVariazioni (
+    IdVariazione INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdCategoriaVariazione INTEGER,
+    Descrizione TEXT,
+    Prezzo REAL
+);
+
+-- The variation categories a dish category offers.
+CREATE TABLE PIZ_tabVarianti (
+    IdVariante INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdCategoria INTEGER,
+    IdCategoriaVariazione INTEGER
+);
+-- == end issue 16 ==
+
+-- == issue 17: 002 MitaVik ==
+-- Receipt books and their warehouse + reason links; accounting codes of payments and accounts (the
+-- export checks them); promotions (back office, copied to the till); the till's receipt rows.
+CREATE TABLE tabBollettari (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Bollettario TEXT,
+    Descrizione TEXT,
+    CodiceContabilita TEXT
+);
+
+CREATE TABLE tabBollettarioMagazzinoCausale (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdBollettario INTEGER,
+    IdMagazzino INTEGER,
+    IdCausale INTEGER
+);
+
+CREATE TABLE tabTipoPagamenti (
+    IdTipoPagamento INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    CodiceContabilita TEXT
+);
+
+CREATE TABLE tabConti (
+    IdConto INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    CodiceContabilita TEXT
+);
+
+CREATE TABLE tabOffertePromozioni (
+    IdOffertaPromozione INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT,
+    DataInizio DATETIME,
+    DataFine DATETIME,
+    TipoPromozione INTEGER NOT NULL DEFAULT 1,
+    Valore REAL NOT NULL DEFAULT 0,
+    QuantitaMinima REAL NOT NULL DEFAULT 0,
+    Attiva BIT NOT NULL DEFAULT 1,
+    DataAggiornamento DATETIME
+);
+
+CREATE TABLE tabOffertePromozioniDettaglio (
+    IdOffertaPromozioneDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdOffertaPromozione INTEGER,
+    IdArticolo INTEGER,
+    Prezzo REAL NOT NULL DEFAULT 0,
+    PrezzoPromo REAL
+);
+
+CREATE TABLE tabDettaglioScontrini (
+    idDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdTestata INTEGER,
+    IdArticolo INTEGER,
+    Descrizione TEXT,
+    Quantita REAL NOT NULL DEFAULT 0,
+    PrezzoUnitario REAL NOT NULL DEFAULT 0,
+    PrezzoOriginale REAL,
+    ScontoPromo REAL NOT NULL DEFAULT 0,
+    idPromoAttivata INTEGER
+);
+-- == end issue 17 ==
+
+-- == issue 18: 013 Velrovel forms ==
+-- == end issue 18 ==
+
+-- == issue 20: 016 TalroLor ==
+-- Shop sync: the update queue (idTipoDato 1 article, 5 extra data, 7 category, 10 option group,
+-- 11 option value, 12 customer, 13 destination; idTipoOperazione 1 upsert, 2 delete, 3 stock), the
+-- local->shop id keys, and what the shop gets: categories, manufacturers, option groups and values
+-- of the variants, extra data, related articles, images, customer destinations.
+CREATE TABLE tabWeb_Aggiornamenti (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    idTipoDato INTEGER,
+    Codice1 TEXT,
+    Codice2 TEXT,
+    DescrizioneBreve TEXT,
+    Processato BIT,
+    DataAgg DATETIME,
+    UtenteUltimoAccesso TEXT,
+    ChangedPDF BIT,
+    ChangedIMG BIT,
+    isAttivo BIT,
+    idTipoOperazione INTEGER,
+    DataInizioElaborazione DATETIME,
+    DataFineElaborazione DATETIME,
+    idBatchAggiornamenti INTEGER,
+    errore BIT,
+    descrizioneErrore TEXT,
+    alreadyResynchronized BIT,
+    entityDeleted BIT,
+    deletedEntityInfo TEXT,
+    percorso TEXT
+);
+
+CREATE TABLE tabWeb_AssociationKeys (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    LocalKey INTEGER,
+    RemoteKey INTEGER,
+    Entity TEXT,
+    Info TEXT
+);
+
+CREATE TABLE tabDestinazioni (
+    idDestinazione INTEGER PRIMARY KEY AUTOINCREMENT,
+    idCliente INTEGER,
+    Destinazione TEXT,
+    RagioneSociale TEXT,
+    Indirizzo TEXT,
+    CAP TEXT,
+    Citta TEXT,
+    Telefono TEXT,
+    WebUserName TEXT
+);
+
+CREATE TABLE tabCategorie (
+    idCategoria INTEGER PRIMARY KEY AUTOINCREMENT,
+    idCategoriaPadre INTEGER,
+    NomeCategoria TEXT,
+    Web BIT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE tabProduttori (
+    idProduttore INTEGER PRIMARY KEY AUTOINCREMENT,
+    Produttore TEXT
+);
+
+CREATE TABLE tabGruppiVarianti (
+    idGruppoVariante INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT
+);
+
+CREATE TABLE tabValoriVarianti (
+    idValoreVariante INTEGER PRIMARY KEY AUTOINCREMENT,
+    idGruppoVariante INTEGER,
+    Descrizione TEXT
+);
+
+CREATE TABLE tabArticoliVariantiValori (
+    IdArticoloVariante INTEGER,
+    idValoreVariante INTEGER
+);
+
+CREATE TABLE tabDatiAggiuntivi (
+    idDatoAggiuntivo INTEGER PRIMARY KEY AUTOINCREMENT,
+    Descrizione TEXT
+);
+
+CREATE TABLE tabArticoliDatiAggiuntivi (
+    idArticoloDatoAggiuntivo INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdArticolo INTEGER,
+    idDatoAggiuntivo INTEGER,
+    Valore TEXT
+);
+
+CREATE TABLE tabArticoliCorrelati (
+    IdArticolo INTEGER,
+    IdArticoloCorrelato INTEGER
+);
+
+CREATE TABLE tabArticoliImmagini (
+    IdImmagine INTEGER PRIMARY KEY AUTOINCREMENT,
+    IdArticolo INTEGER,
+    Percorso TEXT,
+    Copertina BIT NOT NULL DEFAULT 0
+);
+-- == end issue 20 ==

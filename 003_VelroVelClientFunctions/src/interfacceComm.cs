@@ -47,7 +47,17 @@ namespace VelroVel.ClientFunctions
 
         ModificaCliente = 6,
 
-        ModificatoCliente = 7
+        ModificatoCliente = 7,
+
+        /// <summary>
+        /// Le ricerche clienti aperte rieseguono la ricerca; L = codice cliente
+        /// </summary>
+        AggiornaRicercaClienti = 8,
+
+        /// <summary>
+        /// Apri la scheda del cliente per modificarla; L e W = id cliente
+        /// </summary>
+        PerAggiornaSchede = 9
 
 
 

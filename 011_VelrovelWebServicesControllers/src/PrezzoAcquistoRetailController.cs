@@ -27,7 +27,7 @@ namespace Velrovel.WebServices.Controllers
         }
 
         [HttpPost]
-        [Route("api/CalcolaImporto")]
+        [Route("api/PrezzoAcquistoRetailCalcolaImporto")]
         [ResponseType(typeof(Importo))]
         public IHttpActionResult CalcolaImporto(DTOImporto dtoImporto)
         {

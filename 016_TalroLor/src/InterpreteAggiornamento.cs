@@ -17,6 +17,7 @@ using CalvaViaOrder;
 using TalroLor.BusinessLogic;
 using TalroLor.Helper;
 using TalroLor.Repository;
+using product = PrestaSharp.Entities.product;
 
 namespace TalroLor
 {

@@ -56,7 +56,7 @@ namespace ComHost
             if ((m = Regex.Match(riga, @"^Print\s+(.*)$", RegexOptions.IgnoreCase)).Success)
                 Scrivi(Testo(Valuta(m.Groups[1].Value)));
             else if ((m = Regex.Match(riga, @"^Wait\s+(\d+)$", RegexOptions.IgnoreCase)).Success)
-                Thread.Sleep(int.Parse(m.Groups[1].Value));
+                Attendi(int.Parse(m.Groups[1].Value));
             else if ((m = Regex.Match(riga, @"^WithEvents\s+(\w+)$", RegexOptions.IgnoreCase)).Success)
                 AscoltaEventi(m.Groups[1].Value, Variabili[m.Groups[1].Value]);
             else if ((m = Regex.Match(riga, @"^(?:Set\s+)?(\w+)\s*=\s*(.+)$", RegexOptions.IgnoreCase)).Success)
@@ -68,6 +68,21 @@ namespace ComHost
                     Argomenti(m.Groups[3].Success ? m.Groups[3].Value : m.Groups[4].Value), null, null, null, true);
             else
                 throw new FormatException("istruzione non riconosciuta: " + riga);
+        }
+
+        // Waits; a window a library opened without waiting for it (a non-modal form) is drawn and
+        // answers meanwhile, as in the host program's own message loop.
+        static void Attendi(int ms)
+        {
+            var fine = DateTime.Now.AddMilliseconds(ms);
+            var winforms = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == "System.Windows.Forms");
+            var application = winforms?.GetType("System.Windows.Forms.Application");
+            while (DateTime.Now < fine)
+            {
+                if (application != null && ((ICollection)application.GetProperty("OpenForms").GetValue(null)).Count > 0)
+                    application.GetMethod("DoEvents", Type.EmptyTypes).Invoke(null, null);
+                Thread.Sleep(20);
+            }
         }
 
         static object Valuta(string espressione)

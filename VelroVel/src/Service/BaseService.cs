@@ -25,7 +25,7 @@ namespace VelroVel.Service
             _chiaveDTO = chiaveDTO;
         }
 
-        protected VelroVelModelContext Contesto()
+        protected virtual VelroVelModelContext Contesto()
         {
             return GetVelroVelModelContext(null);
         }

@@ -117,6 +117,16 @@ namespace SqlServer
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Due.sql");
         }
 
+        /// <summary>
+        /// A stored procedure the code calls ("[schema].[name]"): its plain SQL text, the file schema.name.sql
+        /// beside Due.sql, rewritten like any other T-SQL.
+        /// </summary>
+        public static string Procedura(string nome)
+        {
+            string file = Path.Combine(Path.GetDirectoryName(SchemaFile()), nome.Replace("[", "").Replace("]", "").Trim() + ".sql");
+            return Rewrite(File.ReadAllText(file));
+        }
+
         /// <summary>T-SQL -> SQLite for the constructs the code sends.</summary>
         public static string Rewrite(string tsql)
         {

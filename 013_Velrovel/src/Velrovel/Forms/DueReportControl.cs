@@ -235,7 +235,7 @@ namespace Velrovel.Forms
             // The structure is built on the calling thread. Only drawing and population run on the
             // UI thread.
             var StrutturaPopolamento = GetStrutturaPopolamento(AggiungiColonnaCheckbox);
-            this.Invoke(new MethodInvoker(() =>
+            var disegna = new MethodInvoker(() =>
             {
                 lock (lockObj)
                 {
@@ -247,7 +247,10 @@ namespace Velrovel.Forms
                     this.ShowGroupBox = this.GroupsOrder.Count > 0;
                     this.Populate();
                 }
-            }));
+            });
+            // Before the handle exists (a first search run before the window shows) there is no UI
+            // thread to invoke on: the grid is drawn here.
+            if (IsHandleCreated) this.Invoke(disegna); else disegna();
 
 
 
@@ -323,7 +326,7 @@ namespace Velrovel.Forms
                     isColonnaRigaSelezionata= true
                 };
                 // One false per row, so this column has as many values as the others.
-                List<dynamic> checkboxValue = Enumerable.Repeat((dynamic)false, Contenuto.Count()).ToList();
+                List<dynamic> checkboxValue = Enumerable.Repeat<dynamic>(false, Contenuto.Count()).ToList();
                 StrutturaPopolamento.Insert(1, new StrutturaPopolamentoGriglia(checkboxProp)
                 {
                     Righe = checkboxValue

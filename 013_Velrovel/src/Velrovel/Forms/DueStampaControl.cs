@@ -287,7 +287,7 @@ namespace Velrovel.Forms
             {
                 var clausolaWhere = string.Join(" OR ",ClausulaWhere.Select(x => x.clausulaWhere));
                 if (radioStampa.Checked)
-                    printer.PrintReport(((RptItem)cbbreport.SelectedItem).FullPath, connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere, "", "", "0;0;0;0", cbbprinter.SelectedText, Convert.ToInt32(txtCopie.Value));
+                    printer.PrintReport(((RptItem)cbbreport.SelectedItem).FullPath, connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere, "", "", "0;0;0;0", cbbprinter.Text, Convert.ToInt32(txtCopie.Value));
                 if (radioAnteprima.Checked)
                     printer.ShowReport(((RptItem)cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere,"","0;0;0;0");
                 if (radioPdf.Checked || radioMail.Checked)
@@ -323,7 +323,7 @@ namespace Velrovel.Forms
                     try
                     {
                         if (radioStampa.Checked)
-                            printer.PrintReport(((RptItem) cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, ClausulaWhere[dn].clausulaWhere, "", "", "0;0;0;0", cbbprinter.SelectedText, Convert.ToInt32(txtCopie.Value));
+                            printer.PrintReport(((RptItem) cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, ClausulaWhere[dn].clausulaWhere, "", "", "0;0;0;0", cbbprinter.Text, Convert.ToInt32(txtCopie.Value));
                         if (radioAnteprima.Checked)
                             printer.ShowReport(((RptItem)cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, ClausulaWhere[dn].clausulaWhere,"","0;0;0;0");
                         if (radioPdf.Checked || radioMail.Checked)

@@ -31,7 +31,9 @@ namespace System.Data.SqlClient
                 throw new InvalidOperationException("La connessione non è aperta.");
             }
             var cmd = Connection.Inner.CreateCommand();
-            cmd.CommandText = SqlServer.SqlServerDb.Rewrite(CommandText);
+            cmd.CommandText = CommandType == CommandType.StoredProcedure
+                ? SqlServer.SqlServerDb.Procedura(CommandText)
+                : SqlServer.SqlServerDb.Rewrite(CommandText);
             foreach (SqlParameter p in Parameters)
             {
                 cmd.Parameters.AddWithValue(p.ParameterName, p.Value ?? DBNull.Value);
@@ -42,6 +44,14 @@ namespace System.Data.SqlClient
         public SqlDataReader ExecuteReader()
         {
             return new SqlDataReader(Crea().ExecuteReader());
+        }
+
+        public int ExecuteNonQuery()
+        {
+            using (var cmd = Crea())
+            {
+                return cmd.ExecuteNonQuery();
+            }
         }
 
         public void Dispose()

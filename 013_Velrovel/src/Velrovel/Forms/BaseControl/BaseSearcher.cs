@@ -32,10 +32,11 @@ namespace Velrovel.Forms.BaseControl
 
         /// <summary>
         /// The auto-property hides the inherited Text storage, so setting it leaves the control's
-        /// own text untouched. The shown caption comes from Caption.
+        /// own text untouched. The shown caption comes from Caption. It starts empty: the window
+        /// system reads it when the control's window is created.
         /// </summary>
         [Browsable(false)]
-        public override string Text { get; set; }
+        public override string Text { get; set; } = "";
         #endregion
 
         protected BaseSearcher()

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Velrovel.WebServices.WebApiApplication" Language="C#" %>

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace VelroVel.DTO
+{
+    public class CollDtoStrutturaAcquisizioneBarcode
+    {
+        public List<DTOStrutturaAcquisizioneBarcode> ListaOggetti { get; set; } = new List<DTOStrutturaAcquisizioneBarcode>();
+    }
+}

@@ -1,0 +1,31 @@
+namespace VelroVel.DTO
+{
+    public class DTOFornitore
+    {
+        public int Id { get; set; }
+
+        public string CodiceCliente { get; set; }
+
+        public string RagioneSociale1 { get; set; }
+
+        public string RagioneSociale2 { get; set; }
+
+        public string Indirizzo { get; set; }
+
+        public string CAP { get; set; }
+
+        public string Paese { get; set; }
+
+        public string Provincia { get; set; }
+
+        public string Stato { get; set; }
+
+        public string PartitaIva { get; set; }
+
+        public string CodiceFiscale { get; set; }
+
+        public string Telefono { get; set; }
+
+        public string Email { get; set; }
+    }
+}

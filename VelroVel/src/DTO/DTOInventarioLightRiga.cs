@@ -1,0 +1,11 @@
+namespace VelroVel.DTO
+{
+    public class DTOInventarioLightRiga
+    {
+        public int? IdArticolo { get; set; }
+
+        public string Barcode { get; set; }
+
+        public double Quantita { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace VelroVel.DTO
+{
+    public class DTOOffertaPromozione
+    {
+        public int Id { get; set; }
+
+        public string Descrizione { get; set; }
+
+        public DateTime? DataInizio { get; set; }
+
+        public DateTime? DataFine { get; set; }
+
+        /// <summary>1 sconto percentuale (Valore %), 2 prezzo fisso (Valore).</summary>
+        public int TipoPromozione { get; set; }
+
+        public double Valore { get; set; }
+
+        public double QuantitaMinima { get; set; }
+
+        public bool Attiva { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace VelroVel.DTO
+{
+    public class DTOSearchFornitore
+    {
+        /// <summary>Part of either company name.</summary>
+        public string RagioneSociale { get; set; }
+
+        public string PartitaIva { get; set; }
+
+        public string CodiceFiscale { get; set; }
+
+        public string Paese { get; set; }
+    }
+}
