@@ -56,7 +56,7 @@ CREATE TABLE tabClienti (
     WebUsername TEXT,
     NoteCliente TEXT,
     DataNascita DATETIME,
-    Attivo BIT NOT NULL DEFAULT 1
+    WebSyncEnabled BIT NOT NULL DEFAULT 1
 );
 
 CREATE TABLE tabBancheClienti (
@@ -311,7 +311,14 @@ CREATE TABLE tabArticoli (
     DescrizioneWeb TEXT,
     Peso REAL,
     IdCategoria INTEGER,
-    IdProduttore INTEGER
+    IdSottoCategoria INTEGER,
+    VariantiAttive INTEGER,
+    IdProduttore INTEGER,
+    Immagine TEXT,
+    Immagine2 TEXT,
+    Immagine3 TEXT,
+    Immagine4 TEXT,
+    Immagine5 TEXT
 );
 
 CREATE TABLE tabArticoliVarianti (
@@ -326,7 +333,10 @@ CREATE TABLE tabBarcode (
     IdArticoloVariante INTEGER,
     Barcode TEXT,
     Quantita REAL NOT NULL DEFAULT 1,
-    DataAgg DATETIME
+    DataAgg DATETIME,
+    idVariante1 INTEGER,
+    idVariante2 INTEGER,
+    idVariante3 INTEGER
 );
 
 CREATE TABLE tabBarcodePesoStruct (
@@ -358,7 +368,7 @@ CREATE TABLE tabGiacenze (
     IdMagazzino INTEGER,
     Giacenza REAL NOT NULL DEFAULT 0,
     DataAgg DATETIME,
-    IdArticoloVariante INTEGER
+    Barcode TEXT
 );
 
 CREATE TABLE tabInventario (
@@ -393,13 +403,13 @@ CREATE TABLE tabDettaglioMagazzino (
     Barcode TEXT,
     Descrizione TEXT,
     Quantita REAL NOT NULL DEFAULT 0,
-    Prezzo REAL NOT NULL DEFAULT 0,
+    PrezzoVenditaNettoIva REAL NOT NULL DEFAULT 0,
     Sconto1 REAL NOT NULL DEFAULT 0,
     Sconto2 REAL NOT NULL DEFAULT 0,
     AliquotaIva REAL NOT NULL DEFAULT 0,
-    Importo REAL NOT NULL DEFAULT 0,
-    IdOrdineClienteDettaglio INTEGER,
-    IdOrdineFornitoreDettaglio INTEGER
+    Imponibile REAL NOT NULL DEFAULT 0,
+    NumeroOrdine INTEGER,
+    RigaOrdine INTEGER
 );
 
 CREATE TABLE TabTipoListini (
@@ -455,61 +465,54 @@ CREATE TABLE tabPermessi (
 -- == end issue 14 ==
 
 -- == issue 15: 011 order picking and parcels ==
--- Customer and supplier orders picked by the handhelds (Stato: 0 open, 1 in picking, locked by
--- UtenteLock; 2 suspended, 3 confirmed, 4 fulfilled) and parcels. Fulfilment writes warehouse movements
--- (tabTestateMagazzino/tabDettaglioMagazzino, linked to the order rows).
-CREATE TABLE tabDestinazioniClienti (
-    IdDestinazione INTEGER PRIMARY KEY AUTOINCREMENT,
+-- Customer and supplier orders picked by the handhelds (idStatoOrdine: 0 open, 1 in picking, locked
+-- by the user in Locked; 2 suspended, 3 confirmed, 4 fulfilled; Consegnato/Arrivato: the quantity
+-- fulfilled) and parcels; their destinations are tabDestinazioni's (issue 20). Fulfilment writes
+-- warehouse movements (tabTestateMagazzino/tabDettaglioMagazzino, NumeroOrdine/RigaOrdine: the order row).
+CREATE TABLE tabTestateOrdiniCliente (
+    IdOrdine INTEGER PRIMARY KEY AUTOINCREMENT,
     IdCliente INTEGER,
-    Destinazione TEXT,
-    Indirizzo TEXT,
-    Paese TEXT
-);
-
-CREATE TABLE tabOrdiniClienti (
-    IdOrdineCliente INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdCliente INTEGER,
-    IdDestinazione INTEGER,
-    IdMagazzino INTEGER,
-    NumeroOrdine INTEGER,
-    DataOrdine DATETIME,
+    idDestinazione INTEGER,
+    idMagazzino INTEGER,
+    NumeroDocumento INTEGER,
+    Data DATETIME,
     DataConsegna DATETIME,
     Note TEXT,
-    Stato INTEGER NOT NULL DEFAULT 0,
-    UtenteLock TEXT,
+    idStatoOrdine INTEGER NOT NULL DEFAULT 0,
+    Locked TEXT,
     DataLock DATETIME
 );
 
-CREATE TABLE tabOrdiniClientiDettaglio (
-    IdOrdineClienteDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdOrdineCliente INTEGER,
-    IdArticolo INTEGER,
-    Descrizione TEXT,
+CREATE TABLE tabDettaglioOrdiniCliente (
+    idRiga INTEGER PRIMARY KEY AUTOINCREMENT,
+    idOrdine INTEGER,
+    idArticolo INTEGER,
+    DescrizioneArticolo TEXT,
     Quantita REAL NOT NULL DEFAULT 0,
-    QuantitaEvasa REAL NOT NULL DEFAULT 0,
+    Consegnato REAL NOT NULL DEFAULT 0,
     Prezzo REAL NOT NULL DEFAULT 0
 );
 
-CREATE TABLE tabOrdiniFornitori (
-    IdOrdineFornitore INTEGER PRIMARY KEY AUTOINCREMENT,
+CREATE TABLE tabTestateOrdiniFornitore (
+    IdOrdine INTEGER PRIMARY KEY AUTOINCREMENT,
     IdFornitore INTEGER,
-    IdMagazzino INTEGER,
-    NumeroOrdine INTEGER,
-    DataOrdine DATETIME,
+    idMagazzino INTEGER,
+    NumeroDocumento INTEGER,
+    Data DATETIME,
     DataConsegna DATETIME,
     Note TEXT,
-    Stato INTEGER NOT NULL DEFAULT 0,
-    UtenteLock TEXT,
+    idStatoOrdine INTEGER NOT NULL DEFAULT 0,
+    Locked TEXT,
     DataLock DATETIME
 );
 
-CREATE TABLE tabOrdiniFornitoriDettaglio (
-    IdOrdineFornitoreDettaglio INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdOrdineFornitore INTEGER,
-    IdArticolo INTEGER,
-    Descrizione TEXT,
+CREATE TABLE tabDettaglioOrdiniFornitore (
+    idRiga INTEGER PRIMARY KEY AUTOINCREMENT,
+    idOrdine INTEGER,
+    idArticolo INTEGER,
+    DescrizioneArticolo TEXT,
     Quantita REAL NOT NULL DEFAULT 0,
-    QuantitaEvasa REAL NOT NULL DEFAULT 0,
+    Arrivato REAL NOT NULL DEFAULT 0,
     Prezzo REAL NOT NULL DEFAULT 0
 );
 
@@ -704,8 +707,8 @@ CREATE TABLE tabBollettarioMagazzinoCausale (
 );
 
 CREATE TABLE tabTipoPagamenti (
-    IdTipoPagamento INTEGER PRIMARY KEY AUTOINCREMENT,
-    Descrizione TEXT,
+    IdPagamento INTEGER PRIMARY KEY AUTOINCREMENT,
+    DescrizionePagamento TEXT,
     CodiceContabilita TEXT
 );
 
@@ -754,8 +757,10 @@ CREATE TABLE tabDettaglioScontrini (
 -- == issue 20: 016 TalroLor ==
 -- Shop sync: the update queue (idTipoDato 1 article, 5 extra data, 7 category, 10 option group,
 -- 11 option value, 12 customer, 13 destination; idTipoOperazione 1 upsert, 2 delete, 3 stock), the
--- local->shop id keys, and what the shop gets: categories, manufacturers, option groups and values
--- of the variants, extra data, related articles, images, customer destinations.
+-- local->shop id keys, and what the shop gets: categories with their sub-categories, manufacturers,
+-- variant groups and values (an article with VariantiAttive > 0 has a combination per barcode that has
+-- idVariante1..3), extra data (values of the definitions, idRiferimento the article), related articles,
+-- customer destinations.
 CREATE TABLE tabWeb_Aggiornamenti (
     id INTEGER PRIMARY KEY AUTOINCREMENT,
     idTipoDato INTEGER,
@@ -802,9 +807,14 @@ CREATE TABLE tabDestinazioni (
 
 CREATE TABLE tabCategorie (
     idCategoria INTEGER PRIMARY KEY AUTOINCREMENT,
-    idCategoriaPadre INTEGER,
-    NomeCategoria TEXT,
-    Web BIT NOT NULL DEFAULT 1
+    NomeCategoria TEXT
+);
+
+CREATE TABLE tabSottoCategorie (
+    idCategoria INTEGER NOT NULL,
+    idSottoCategoria INTEGER NOT NULL,
+    NomeSottoCategoria TEXT,
+    PRIMARY KEY (idCategoria, idSottoCategoria)
 );
 
 CREATE TABLE tabProduttori (
@@ -812,32 +822,32 @@ CREATE TABLE tabProduttori (
     Produttore TEXT
 );
 
-CREATE TABLE tabGruppiVarianti (
-    idGruppoVariante INTEGER PRIMARY KEY AUTOINCREMENT,
-    Descrizione TEXT
+CREATE TABLE tabAnagraficaGruppiVarianti (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    descrizione TEXT
 );
 
-CREATE TABLE tabValoriVarianti (
-    idValoreVariante INTEGER PRIMARY KEY AUTOINCREMENT,
-    idGruppoVariante INTEGER,
-    Descrizione TEXT
+CREATE TABLE tabAnagraficaVarianti (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    idGruppo INTEGER,
+    descrizione TEXT
 );
 
-CREATE TABLE tabArticoliVariantiValori (
-    IdArticoloVariante INTEGER,
-    idValoreVariante INTEGER
+CREATE TABLE tabDatiUlteriori_DefinizioneDati (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    DescrizioneCampo TEXT
 );
 
-CREATE TABLE tabDatiAggiuntivi (
-    idDatoAggiuntivo INTEGER PRIMARY KEY AUTOINCREMENT,
-    Descrizione TEXT
-);
-
-CREATE TABLE tabArticoliDatiAggiuntivi (
-    idArticoloDatoAggiuntivo INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdArticolo INTEGER,
-    idDatoAggiuntivo INTEGER,
-    Valore TEXT
+CREATE TABLE tabDatiUlteriori_Dati (
+    id INTEGER PRIMARY KEY AUTOINCREMENT,
+    idRiferimento INTEGER,
+    idDefinizioneDatoUlteriore INTEGER,
+    ValoreText TEXT,
+    ValoreMemo TEXT,
+    ValoreBoolean BIT,
+    ValoreDate DATETIME,
+    ValoreLong INTEGER,
+    ValoreFloat REAL
 );
 
 CREATE TABLE tabArticoliCorrelati (
@@ -845,10 +855,4 @@ CREATE TABLE tabArticoliCorrelati (
     IdArticoloCorrelato INTEGER
 );
 
-CREATE TABLE tabArticoliImmagini (
-    IdImmagine INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdArticolo INTEGER,
-    Percorso TEXT,
-    Copertina BIT NOT NULL DEFAULT 0
-);
 -- == end issue 20 ==

@@ -10,8 +10,9 @@ using TalroLor.Repository;
 namespace TalroLor.BusinessLogic
 {
     /// <summary>
-    /// Porta le varianti di un articolo nel negozio come combinazioni del prodotto (valori delle varianti,
-    /// riferimento, barcode); la chiave è "Combinazione". Le combinazioni che l'articolo non ha più sono tolte.
+    /// Porta le varianti di un articolo (i suoi barcode con le varianti idVariante1..3) nel negozio come
+    /// combinazioni del prodotto (valori delle varianti, riferimento, barcode); la chiave è "Combinazione" con
+    /// l'IdBarcode. Le combinazioni che l'articolo non ha più sono tolte.
     /// </summary>
     public class SincronizzatoreCombinazioni
     {
@@ -38,15 +39,15 @@ namespace TalroLor.BusinessLogic
         private static List<Variante> LeggiVarianti(int idArticolo)
         {
             string conn = Program.ConnectionString;
-            return Db.Leggi(conn, "select IdArticoloVariante, Variante from dbo.tabArticoliVarianti where IdArticolo = @id order by IdArticoloVariante",
-                r => new Variante { Id = Convert.ToInt32(r["IdArticoloVariante"]), Descrizione = r["Variante"] as string }, "@id", idArticolo)
+            return Db.Leggi(conn, "select IdBarcode, Barcode from dbo.tabBarcode where IdArticolo = @id " +
+                "and (idVariante1 is not null or idVariante2 is not null or idVariante3 is not null) order by IdBarcode",
+                r => new Variante { Id = Convert.ToInt32(r["IdBarcode"]), Barcode = r["Barcode"] as string }, "@id", idArticolo)
                 .ConvertAll(v =>
                 {
-                    v.Barcode = Db.Leggi(conn, "select Barcode from dbo.tabBarcode where IdArticoloVariante = @id order by IdBarcode",
-                        r => r["Barcode"] as string, "@id", v.Id).FirstOrDefault();
-                    v.Valori = Db.Leggi(conn, "select v.idValoreVariante, v.idGruppoVariante from dbo.tabArticoliVariantiValori av " +
-                        "join dbo.tabValoriVarianti v on v.idValoreVariante = av.idValoreVariante where av.IdArticoloVariante = @id order by v.idGruppoVariante",
-                        r => Tuple.Create(Convert.ToInt32(r["idValoreVariante"]), Convert.ToInt32(r["idGruppoVariante"])), "@id", v.Id);
+                    v.Descrizione = v.Barcode;
+                    v.Valori = Db.Leggi(conn, "select v.ID, v.idGruppo from dbo.tabBarcode b " +
+                        "join dbo.tabAnagraficaVarianti v on v.ID in (b.idVariante1, b.idVariante2, b.idVariante3) where b.IdBarcode = @id order by v.idGruppo",
+                        r => Tuple.Create(Convert.ToInt32(r["ID"]), Convert.ToInt32(r["idGruppo"])), "@id", v.Id);
                     return v;
                 });
         }

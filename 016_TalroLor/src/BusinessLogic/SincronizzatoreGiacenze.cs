@@ -10,7 +10,7 @@ namespace TalroLor.BusinessLogic
 {
     /// <summary>
     /// Porta la giacenza di un articolo (somma di tutti i magazzini di tabGiacenze) nel negozio: quella del
-    /// prodotto e, per le varianti già inviate, quella di ciascuna combinazione.
+    /// prodotto e, per le varianti già inviate, quella di ciascuna combinazione (del suo barcode).
     /// </summary>
     public class SincronizzatoreGiacenze
     {
@@ -26,23 +26,26 @@ namespace TalroLor.BusinessLogic
             {
                 throw new SynchException("L'articolo " + idArticolo + " non è nel negozio: impossibile inviarne la giacenza.");
             }
-            Aggiorna(idProdotto.Value, 0, Giacenza("IdArticolo", idArticolo));
-            foreach (int idVariante in Db.Leggi(Program.ConnectionString, "select IdArticoloVariante from dbo.tabArticoliVarianti where IdArticolo = @id order by IdArticoloVariante",
-                r => Convert.ToInt32(r["IdArticoloVariante"]), "@id", idArticolo))
+            Aggiorna(idProdotto.Value, 0, Giacenza(idArticolo, null));
+            foreach (var variante in Db.Leggi(Program.ConnectionString, "select IdBarcode, Barcode from dbo.tabBarcode where IdArticolo = @id " +
+                "and (idVariante1 is not null or idVariante2 is not null or idVariante3 is not null) order by IdBarcode",
+                r => new { Id = Convert.ToInt32(r["IdBarcode"]), Barcode = r["Barcode"] as string }, "@id", idArticolo))
             {
-                int? idCombinazione = assKey.GetRemoteIdBy(idVariante, "Combinazione");
+                int? idCombinazione = assKey.GetRemoteIdBy(variante.Id, "Combinazione");
                 if (idCombinazione.HasValue)
                 {
-                    Aggiorna(idProdotto.Value, idCombinazione.Value, Giacenza("IdArticoloVariante", idVariante));
+                    Aggiorna(idProdotto.Value, idCombinazione.Value, Giacenza(idArticolo, variante.Barcode));
                 }
             }
             Program.SyncOccured();
         }
 
-        private static int Giacenza(string colonna, int id)
+        /// <summary>Dell'articolo, o del solo barcode se non è null.</summary>
+        private static int Giacenza(int idArticolo, string barcode)
         {
-            decimal totale = Db.Leggi(Program.ConnectionString, "select ISNULL(sum(Giacenza), 0) as totale from dbo.tabGiacenze where " + colonna + " = @id",
-                r => Convert.ToDecimal(r["totale"]), "@id", id).First();
+            decimal totale = Db.Leggi(Program.ConnectionString, "select ISNULL(sum(Giacenza), 0) as totale from dbo.tabGiacenze where IdArticolo = @id" +
+                (barcode == null ? string.Empty : " and Barcode = @barcode"),
+                r => Convert.ToDecimal(r["totale"]), barcode == null ? new object[] { "@id", idArticolo } : new object[] { "@id", idArticolo, "@barcode", barcode }).First();
             return Convert.ToInt32(Math.Floor(totale));
         }
 

@@ -8,20 +8,15 @@ using Prestashop.Net.Api.Model;
 namespace TalroLor.Repository
 {
     /// <summary>
-    /// Le categorie del gestionale (tabCategorie, con la categoria padre) come categorie del negozio: una
-    /// categoria senza padre sta sotto la categoria home. La chiave è "categorie".
+    /// Le categorie del gestionale (tabCategorie) come categorie del negozio sotto la categoria home, chiave
+    /// "categorie"; le loro sottocategorie (tabSottoCategorie, chiave idCategoria + idSottoCategoria) sotto di
+    /// esse, chiave "sottocategorie" con l'idSottoCategoria e l'idCategoria in Info.
     /// </summary>
     public class RepositoryCategory
     {
         private static readonly ILog logger = LogManager.GetLogger(typeof(RepositoryCategory).Name);
 
-        private class Categoria
-        {
-            public int Id;
-            public int? IdPadre;
-            public string Nome;
-            public bool Attiva;
-        }
+        private const string ChiaveSottoCategorie = "sottocategorie";
 
         private readonly string connString;
         private readonly int homeCategoryId;
@@ -44,44 +39,67 @@ namespace TalroLor.Repository
             }
         }
 
-        /// <summary>La categoria dell'articolo, con le sue categorie padre.</summary>
+        /// <summary>La categoria dell'articolo e, se l'articolo ne ha una, la sua sottocategoria.</summary>
         public void ensureCategoryByProductId(int idArticolo, string host, string apiKey)
         {
-            int? idCategoria = Db.Leggi(connString, "select IdCategoria from dbo.tabArticoli where IdArticolo = @id",
-                r => Db.Intero(r["IdCategoria"]), "@id", idArticolo).FirstOrDefault();
-            if (idCategoria.HasValue)
+            var articolo = Db.Leggi(connString, "select IdCategoria, IdSottoCategoria from dbo.tabArticoli where IdArticolo = @id",
+                r => new { Categoria = Db.Intero(r["IdCategoria"]), SottoCategoria = Db.Intero(r["IdSottoCategoria"]) }, "@id", idArticolo).FirstOrDefault();
+            if (articolo != null && articolo.Categoria.HasValue)
             {
-                EnsureAssociationCategory(idCategoria.Value, true, false);
+                int idRemoto = EnsureAssociationCategory(articolo.Categoria.Value, false, false);
+                if (articolo.SottoCategoria.HasValue)
+                {
+                    EnsureSottoCategoria(articolo.Categoria.Value, articolo.SottoCategoria.Value, idRemoto, false);
+                }
             }
         }
 
-        /// <summary>
-        /// Crea la categoria nel negozio, o ne aggiorna nome, padre e stato, e ne restituisce l'ID remoto.
-        /// conPadri crea prima le categorie padre mancanti; traceOperation scrive nel log ogni invio.
-        /// </summary>
-        public int EnsureAssociationCategory(int idCategoria, bool conPadri, bool traceOperation)
+        /// <summary>L'ID nel negozio della sottocategoria, null se non vi è ancora.</summary>
+        public int? GetRemoteIdSottoCategoria(int idCategoria, int idSottoCategoria)
         {
-            Categoria locale = Db.Leggi(connString, "select idCategoria, idCategoriaPadre, NomeCategoria, Web from dbo.tabCategorie where idCategoria = @id",
-                r => new Categoria
-                {
-                    Id = Convert.ToInt32(r["idCategoria"]),
-                    IdPadre = Db.Intero(r["idCategoriaPadre"]),
-                    Nome = r["NomeCategoria"] as string ?? string.Empty,
-                    Attiva = Db.Vero(r["Web"])
-                }, "@id", idCategoria).FirstOrDefault();
-            if (locale == null)
+            return Db.Leggi(connString, "select RemoteKey from dbo.tabWeb_AssociationKeys where LocalKey = @local and Entity = @entity and Info = @info order by id",
+                r => Db.Intero(r["RemoteKey"]), "@local", idSottoCategoria, "@entity", ChiaveSottoCategorie, "@info", idCategoria.ToString()).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Crea la categoria nel negozio, o ne aggiorna il nome, e ne restituisce l'ID remoto. conSottoCategorie
+        /// porta anche tutte le sue sottocategorie; traceOperation scrive nel log ogni invio.
+        /// </summary>
+        public int EnsureAssociationCategory(int idCategoria, bool conSottoCategorie, bool traceOperation)
+        {
+            string nome = Db.Leggi(connString, "select NomeCategoria from dbo.tabCategorie where idCategoria = @id",
+                r => r["NomeCategoria"] as string ?? string.Empty, "@id", idCategoria).FirstOrDefault();
+            if (nome == null)
             {
                 throw new SynchException("La categoria con id " + idCategoria + " non esiste nel gestionale.");
             }
-
-            int idPadre = homeCategoryId;
-            if (locale.IdPadre.HasValue && locale.IdPadre.Value != locale.Id)
+            int idRemoto = Invia(idCategoria, assKey.GetRemoteIdBy(idCategoria, "categorie"), homeCategoryId, nome, traceOperation,
+                remoto => assKey.SetAssociationKey(idCategoria, remoto, "categorie"));
+            if (conSottoCategorie)
             {
-                int? padreRemoto = assKey.GetRemoteIdBy(locale.IdPadre.Value, "categorie");
-                idPadre = conPadri || !padreRemoto.HasValue ? EnsureAssociationCategory(locale.IdPadre.Value, conPadri, traceOperation) : padreRemoto.Value;
+                foreach (int idSottoCategoria in Db.Leggi(connString, "select idSottoCategoria from dbo.tabSottoCategorie where idCategoria = @id order by idSottoCategoria",
+                    r => Convert.ToInt32(r["idSottoCategoria"]), "@id", idCategoria))
+                {
+                    EnsureSottoCategoria(idCategoria, idSottoCategoria, idRemoto, traceOperation);
+                }
             }
+            return idRemoto;
+        }
 
-            int? idRemoto = assKey.GetRemoteIdBy(idCategoria, "categorie");
+        private int EnsureSottoCategoria(int idCategoria, int idSottoCategoria, int idPadreRemoto, bool traceOperation)
+        {
+            string nome = Db.Leggi(connString, "select NomeSottoCategoria from dbo.tabSottoCategorie where idCategoria = @categoria and idSottoCategoria = @id",
+                r => r["NomeSottoCategoria"] as string ?? string.Empty, "@categoria", idCategoria, "@id", idSottoCategoria).FirstOrDefault();
+            if (nome == null)
+            {
+                throw new SynchException("La sottocategoria " + idSottoCategoria + " della categoria " + idCategoria + " non esiste nel gestionale.");
+            }
+            return Invia(idSottoCategoria, GetRemoteIdSottoCategoria(idCategoria, idSottoCategoria), idPadreRemoto, nome, traceOperation,
+                remoto => assKey.SetAssociationKey(idSottoCategoria, remoto, ChiaveSottoCategorie, idCategoria.ToString()));
+        }
+
+        private int Invia(int idLocale, int? idRemoto, int idPadre, string nomeLocale, bool traceOperation, Action<int> registraChiave)
+        {
             Category remota = idRemoto.HasValue ? categoryDal.Get(idRemoto.Value) : null;
             bool nuova = remota == null;
             if (nuova)
@@ -89,20 +107,20 @@ namespace TalroLor.Repository
                 remota = new Category { Name = new LocalizedString(), LinkRewrite = new LocalizedString(), Description = new LocalizedString() };
             }
             int lingua = Program.LanguageId.Value;
-            string nome = Helper.StringHelper.ToCategoryName(locale.Nome);
+            string nome = Helper.StringHelper.ToCategoryName(nomeLocale);
             remota.ParentId = idPadre;
-            remota.IsActive = locale.Attiva;
+            remota.IsActive = true;
             remota.Name.Set(lingua, nome);
-            remota.LinkRewrite.Set(lingua, Helper.StringHelper.toLinkRewrite(locale.Nome));
+            remota.LinkRewrite.Set(lingua, Helper.StringHelper.toLinkRewrite(nomeLocale));
             remota.Description.Set(lingua, nome);
             if (traceOperation)
             {
-                logger.Info((nuova ? "Creazione" : "Aggiornamento") + " della categoria " + idCategoria + " - " + nome);
+                logger.Info((nuova ? "Creazione" : "Aggiornamento") + " della categoria " + idLocale + " - " + nome);
             }
             if (nuova)
             {
                 remota = categoryDal.Add(remota);
-                assKey.SetAssociationKey(idCategoria, remota.Id.Value, "categorie");
+                registraChiave(remota.Id.Value);
             }
             else
             {

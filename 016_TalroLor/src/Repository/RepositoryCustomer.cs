@@ -5,7 +5,8 @@ using Prestashop.Net.Api.Model;
 namespace TalroLor.Repository
 {
     /// <summary>
-    /// I clienti del gestionale (tabClienti) come clienti del negozio; la chiave è "customer".
+    /// I clienti del gestionale (tabClienti) come clienti del negozio, attivi se abilitati al web
+    /// (WebSyncEnabled); la chiave è "customer".
     /// </summary>
     public class RepositoryCustomer
     {
@@ -22,18 +23,18 @@ namespace TalroLor.Repository
         public Customer GetBy(string idCliente)
         {
             Customer cliente = Db.Leggi(connString,
-                "select IdCliente, RagioneSociale1, RagioneSociale2, Email, WebUsername, NoteCliente, DataNascita, Attivo, PartitaIva, IdListino " +
-                "from dbo.tabClienti where IdCliente = @id",
+                "select IdCLiente, RagioneSociale1, RagioneSociale2, Email, WebUsername, NoteCliente, DataNascita, WebSyncEnabled, PartitaIva, IdListino " +
+                "from dbo.tabClienti where IdCLiente = @id",
                 r => new Customer
                 {
-                    Id = Convert.ToInt32(r["IdCliente"]),
+                    Id = Convert.ToInt32(r["IdCLiente"]),
                     FirstName = r["RagioneSociale1"] as string,
                     LastName = r["RagioneSociale2"] as string,
                     Email = r["Email"] as string,
                     WebUsername = r["WebUsername"] as string,
                     Note = r["NoteCliente"] as string,
                     Birthday = r["DataNascita"] is DBNull ? (DateTime?)null : Convert.ToDateTime(r["DataNascita"]),
-                    IsActive = Db.Vero(r["Attivo"]),
+                    IsActive = Db.Vero(r["WebSyncEnabled"]),
                     Siret = r["PartitaIva"] as string,
                     DefaultGroupId = Db.Intero(r["IdListino"]) ?? 0
                 }, "@id", Convert.ToInt32(idCliente)).FirstOrDefault();

@@ -5,9 +5,10 @@ using System.Linq;
 namespace TalroLor.Repository
 {
     /// <summary>
-    /// I dati aggiuntivi degli articoli: le definizioni (tabDatiAggiuntivi, caratteristiche del negozio,
-    /// chiave "DatoAggiuntivo") e i valori di ciascun articolo (tabArticoliDatiAggiuntivi, valori propri
-    /// del prodotto, chiave "ValoreDatoAggiuntivo").
+    /// I dati ulteriori degli articoli: le definizioni (tabDatiUlteriori_DefinizioneDati, caratteristiche del
+    /// negozio, chiave "DatoAggiuntivo") e i valori di ciascun articolo (tabDatiUlteriori_Dati, idRiferimento
+    /// l'articolo; valori propri del prodotto, chiave "ValoreDatoAggiuntivo"). Il valore è quello della colonna
+    /// Valore* che il dato ha.
     /// </summary>
     public static class RepositoryDatiAggiuntivi
     {
@@ -29,41 +30,43 @@ namespace TalroLor.Repository
 
         public static List<DefinizioneDatoAggiuntivo> GetDefinizioniDatiAggiuntivi()
         {
-            return Definizioni("select idDatoAggiuntivo, Descrizione from dbo.tabDatiAggiuntivi order by idDatoAggiuntivo");
+            return Definizioni("select id, DescrizioneCampo from dbo.tabDatiUlteriori_DefinizioneDati order by id");
         }
 
         public static DefinizioneDatoAggiuntivo GetDefinizione(int idDatoAggiuntivo)
         {
-            return Definizioni("select idDatoAggiuntivo, Descrizione from dbo.tabDatiAggiuntivi where idDatoAggiuntivo = @id", "@id", idDatoAggiuntivo).FirstOrDefault();
+            return Definizioni("select id, DescrizioneCampo from dbo.tabDatiUlteriori_DefinizioneDati where id = @id", "@id", idDatoAggiuntivo).FirstOrDefault();
         }
 
         public static List<ValoreDatoAggiuntivo> GetValoriArticolo(int idArticolo)
         {
-            return Valori("where IdArticolo = @id", idArticolo);
+            return Valori("where idRiferimento = @id and idDefinizioneDatoUlteriore is not null", idArticolo);
         }
 
         public static List<ValoreDatoAggiuntivo> GetValoriDato(int idDatoAggiuntivo)
         {
-            return Valori("where idDatoAggiuntivo = @id", idDatoAggiuntivo);
+            return Valori("where idDefinizioneDatoUlteriore = @id", idDatoAggiuntivo);
         }
 
         private static List<DefinizioneDatoAggiuntivo> Definizioni(string sql, params object[] parametri)
         {
             return Db.Leggi(Program.ConnectionString, sql, r => new DefinizioneDatoAggiuntivo
             {
-                ChiaveLocale = Convert.ToInt32(r["idDatoAggiuntivo"]),
-                Nome = Helper.StringHelper.ToFeatureName(r["Descrizione"] as string ?? string.Empty)
+                ChiaveLocale = Convert.ToInt32(r["id"]),
+                Nome = Helper.StringHelper.ToFeatureName(r["DescrizioneCampo"] as string ?? string.Empty)
             }, parametri);
         }
 
         private static List<ValoreDatoAggiuntivo> Valori(string filtro, int id)
         {
-            return Db.Leggi(Program.ConnectionString, "select idArticoloDatoAggiuntivo, idDatoAggiuntivo, Valore from dbo.tabArticoliDatiAggiuntivi " + filtro + " order by idArticoloDatoAggiuntivo",
+            return Db.Leggi(Program.ConnectionString, "select id, idDefinizioneDatoUlteriore, ValoreText, ValoreMemo, ValoreLong, ValoreFloat, ValoreDate, ValoreBoolean " +
+                "from dbo.tabDatiUlteriori_Dati " + filtro + " order by id",
                 r => new ValoreDatoAggiuntivo
                 {
-                    ChiaveLocale = Convert.ToInt32(r["idArticoloDatoAggiuntivo"]),
-                    ChiaveDato = Convert.ToInt32(r["idDatoAggiuntivo"]),
-                    Valore = Helper.StringHelper.ToFeatureValue(r["Valore"] as string ?? string.Empty)
+                    ChiaveLocale = Convert.ToInt32(r["id"]),
+                    ChiaveDato = Convert.ToInt32(r["idDefinizioneDatoUlteriore"]),
+                    Valore = Helper.StringHelper.ToFeatureValue(Convert.ToString(new[] { "ValoreText", "ValoreMemo", "ValoreLong", "ValoreFloat", "ValoreDate", "ValoreBoolean" }
+                        .Select(c => r[c]).FirstOrDefault(v => !(v is DBNull)) ?? string.Empty))
                 }, "@id", id);
         }
     }

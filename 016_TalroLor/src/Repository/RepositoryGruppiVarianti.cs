@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace TalroLor.Repository
 {
-    /// <summary>I gruppi di varianti (tabGruppiVarianti: taglia, colore...); la chiave è "Option".</summary>
+    /// <summary>I gruppi di varianti (tabAnagraficaGruppiVarianti: taglia, colore...); la chiave è "Option".</summary>
     public class RepositoryGruppiVarianti
     {
         public class GruppoVariante
@@ -16,26 +16,25 @@ namespace TalroLor.Repository
             public string name { get; set; }
         }
 
-        private const string Colonne = "select g.idGruppoVariante, g.Descrizione from dbo.tabGruppiVarianti g ";
+        private const string Colonne = "select g.ID, g.descrizione from dbo.tabAnagraficaGruppiVarianti g ";
 
         private readonly string connString = Program.ConnectionString;
 
         public GruppoVariante Get(int idGruppoVariante)
         {
-            return Leggi(Colonne + "where g.idGruppoVariante = @id", "@id", idGruppoVariante).FirstOrDefault();
+            return Leggi(Colonne + "where g.ID = @id", "@id", idGruppoVariante).FirstOrDefault();
         }
 
         public List<GruppoVariante> GetAll()
         {
-            return Leggi(Colonne + "order by g.idGruppoVariante");
+            return Leggi(Colonne + "order by g.ID");
         }
 
-        /// <summary>I gruppi dei valori usati dalle varianti dell'articolo.</summary>
+        /// <summary>I gruppi dei valori usati dalle varianti dell'articolo (i suoi barcode, idVariante1..3).</summary>
         public List<GruppoVariante> GetOfArticolo(int idArticolo)
         {
-            return Leggi(Colonne + "where g.idGruppoVariante in (select v.idGruppoVariante from dbo.tabValoriVarianti v " +
-                "join dbo.tabArticoliVariantiValori av on av.idValoreVariante = v.idValoreVariante " +
-                "join dbo.tabArticoliVarianti a on a.IdArticoloVariante = av.IdArticoloVariante where a.IdArticolo = @id) order by g.idGruppoVariante", "@id", idArticolo);
+            return Leggi(Colonne + "where g.ID in (select v.idGruppo from dbo.tabAnagraficaVarianti v " +
+                "join dbo.tabBarcode b on v.ID in (b.idVariante1, b.idVariante2, b.idVariante3) where b.IdArticolo = @id) order by g.ID", "@id", idArticolo);
         }
 
         private List<GruppoVariante> Leggi(string sql, params object[] parametri)
@@ -43,8 +42,8 @@ namespace TalroLor.Repository
             var assKey = new AssociationKeyRepository(connString);
             return Db.Leggi(connString, sql, r => new GruppoVariante
             {
-                localId = Convert.ToInt32(r["idGruppoVariante"]),
-                name = Helper.StringHelper.ToOptionName(r["Descrizione"] as string ?? string.Empty)
+                localId = Convert.ToInt32(r["ID"]),
+                name = Helper.StringHelper.ToOptionName(r["descrizione"] as string ?? string.Empty)
             }, parametri).ConvertAll(g => { g.remoteId = assKey.GetRemoteIdBy(g.localId, "Option"); return g; });
         }
     }

@@ -5,8 +5,8 @@ using System.Linq;
 namespace TalroLor.Repository
 {
     /// <summary>
-    /// Le immagini degli articoli (tabArticoliImmagini: percorso del file, copertina o aggiuntiva). Le
-    /// aggiuntive inviate hanno la chiave "ImmagineArticolo" con il percorso in Info.
+    /// Le immagini degli articoli (percorsi dei file in tabArticoli: Immagine la copertina, Immagine2..5 le
+    /// aggiuntive). Le aggiuntive inviate hanno la chiave "ImmagineArticolo" con il percorso in Info.
     /// </summary>
     public class RepositoryImage
     {
@@ -27,14 +27,15 @@ namespace TalroLor.Repository
         /// <summary>Il percorso della copertina, null se l'articolo non ne ha.</summary>
         public string getCoverImagePathFor(int idArticolo)
         {
-            return Db.Leggi(connString, "select Percorso from dbo.tabArticoliImmagini where IdArticolo = @id and Copertina = 1 order by IdImmagine",
-                r => r["Percorso"] as string, "@id", idArticolo).FirstOrDefault();
+            return Db.Leggi(connString, "select Immagine from dbo.tabArticoli where IdArticolo = @id",
+                r => r["Immagine"] as string, "@id", idArticolo).FirstOrDefault();
         }
 
         private List<string> Aggiuntive(int idArticolo)
         {
-            return Db.Leggi(connString, "select Percorso from dbo.tabArticoliImmagini where IdArticolo = @id and ISNULL(Copertina, 0) = 0 order by IdImmagine",
-                r => r["Percorso"] as string, "@id", idArticolo);
+            return Db.Leggi(connString, "select Immagine2, Immagine3, Immagine4, Immagine5 from dbo.tabArticoli where IdArticolo = @id",
+                    r => new[] { r["Immagine2"], r["Immagine3"], r["Immagine4"], r["Immagine5"] }, "@id", idArticolo)
+                .SelectMany(x => x).OfType<string>().Where(p => !string.IsNullOrWhiteSpace(p)).ToList();
         }
 
         private List<ImmagineSincronizzata> Inviate(int idArticolo)

@@ -7,8 +7,8 @@ using PrestaSharp.Entities.AuxEntities;
 namespace TalroLor.Repository
 {
     /// <summary>
-    /// Gli articoli del gestionale (tabArticoli, con barcode, categoria, produttore, dati aggiuntivi e
-    /// immagine di copertina) come prodotti del negozio; la chiave è "articoli".
+    /// Gli articoli del gestionale (tabArticoli, con barcode, categoria o sottocategoria, produttore, dati
+    /// aggiuntivi e immagine di copertina) come prodotti del negozio; la chiave è "articoli".
     /// </summary>
     public class RepositoryProduct
     {
@@ -25,31 +25,34 @@ namespace TalroLor.Repository
             public decimal? Peso;
             public bool Attivo;
             public int? IdCategoria;
+            public int? IdSottoCategoria;
             public int? IdProduttore;
         }
 
         private readonly string connString;
         private readonly int homeCategoryId;
         private readonly AssociationKeyRepository assKey;
+        private readonly RepositoryCategory repCategory;
 
         public RepositoryProduct(string connString, string host, string apiKey, int homeCategoryId)
         {
             this.connString = connString;
             this.homeCategoryId = homeCategoryId;
             this.assKey = new AssociationKeyRepository(connString);
+            this.repCategory = new RepositoryCategory(connString, host, apiKey, homeCategoryId);
         }
 
-        /// <summary>Un articolo è gestito a varianti quando ha delle varianti.</summary>
+        /// <summary>Un articolo è gestito a varianti quando ha delle varianti attive (VariantiAttive).</summary>
         public static bool GestitoAVarianti(int idArticolo)
         {
-            return Db.Leggi(Program.ConnectionString, "select count(*) as n from dbo.tabArticoliVarianti where IdArticolo = @id",
-                r => Convert.ToInt32(r["n"]), "@id", idArticolo).First() > 0;
+            return Db.Leggi(Program.ConnectionString, "select VariantiAttive from dbo.tabArticoli where IdArticolo = @id",
+                r => Db.Intero(r["VariantiAttive"]), "@id", idArticolo).FirstOrDefault() > 0;
         }
 
         private Articolo Leggi(int idArticolo)
         {
             Articolo a = Db.Leggi(connString,
-                "select IdArticolo, CodiceArticolo, Descrizione, DescrizioneWeb, UM, Um2, tipoUmVen, PrezzoVenditaPredefinito, Peso, Attivo, IdCategoria, IdProduttore " +
+                "select IdArticolo, CodiceArticolo, Descrizione, DescrizioneWeb, UM, Um2, tipoUmVen, PrezzoVenditaPredefinito, Peso, Attivo, IdCategoria, IdSottoCategoria, IdProduttore " +
                 "from dbo.tabArticoli where IdArticolo = @id",
                 r => new Articolo
                 {
@@ -64,6 +67,7 @@ namespace TalroLor.Repository
                     Peso = Db.Decimale(r["Peso"]),
                     Attivo = Db.Vero(r["Attivo"]),
                     IdCategoria = Db.Intero(r["IdCategoria"]),
+                    IdSottoCategoria = Db.Intero(r["IdSottoCategoria"]),
                     IdProduttore = Db.Intero(r["IdProduttore"])
                 }, "@id", idArticolo).FirstOrDefault();
             if (a == null)
@@ -84,7 +88,7 @@ namespace TalroLor.Repository
             {
                 Id = a.Id,
                 Reference = a.Codice,
-                Ean13 = Db.Leggi(connString, "select Barcode from dbo.tabBarcode where IdArticolo = @id and IdArticoloVariante is null order by IdBarcode",
+                Ean13 = Db.Leggi(connString, "select Barcode from dbo.tabBarcode where IdArticolo = @id and idVariante1 is null and idVariante2 is null and idVariante3 is null order by IdBarcode",
                     r => r["Barcode"] as string, "@id", a.Id).FirstOrDefault(),
                 SalePrice = a.Prezzo,
                 Weight = a.Peso,
@@ -94,7 +98,8 @@ namespace TalroLor.Repository
                 Unity = moduloPanifici && a.TipoUmVen != 1 ? a.UM2 : a.UM
             };
 
-            int? categoria = a.IdCategoria.HasValue ? assKey.GetRemoteIdBy(a.IdCategoria.Value, "categorie") : null;
+            int? categoria = a.IdCategoria.HasValue && a.IdSottoCategoria.HasValue ? repCategory.GetRemoteIdSottoCategoria(a.IdCategoria.Value, a.IdSottoCategoria.Value) : null;
+            categoria = categoria ?? (a.IdCategoria.HasValue ? assKey.GetRemoteIdBy(a.IdCategoria.Value, "categorie") : null);
             p.CategoryId = categoria ?? homeCategoryId;
             foreach (int id in new[] { p.CategoryId, homeCategoryId }.Distinct())
             {
@@ -106,8 +111,8 @@ namespace TalroLor.Repository
             }
             p.DefaultImageId = assKey.GetRemoteIdBy(a.Id, "ImmagineCopertinaProdotto");
 
-            foreach (var dato in Db.Leggi(connString, "select idArticoloDatoAggiuntivo, idDatoAggiuntivo from dbo.tabArticoliDatiAggiuntivi where IdArticolo = @id",
-                r => new { Riga = Convert.ToInt32(r["idArticoloDatoAggiuntivo"]), Dato = Convert.ToInt32(r["idDatoAggiuntivo"]) }, "@id", a.Id))
+            foreach (var dato in Db.Leggi(connString, "select id, idDefinizioneDatoUlteriore from dbo.tabDatiUlteriori_Dati where idRiferimento = @id and idDefinizioneDatoUlteriore is not null",
+                r => new { Riga = Convert.ToInt32(r["id"]), Dato = Convert.ToInt32(r["idDefinizioneDatoUlteriore"]) }, "@id", a.Id))
             {
                 int? feature = assKey.GetRemoteIdBy(dato.Dato, "DatoAggiuntivo");
                 int? valore = assKey.GetRemoteIdBy(dato.Riga, "ValoreDatoAggiuntivo");

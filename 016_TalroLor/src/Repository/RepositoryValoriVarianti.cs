@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace TalroLor.Repository
 {
-    /// <summary>I valori dei gruppi di varianti (tabValoriVarianti); la chiave è "OptionValue".</summary>
+    /// <summary>I valori dei gruppi di varianti (tabAnagraficaVarianti); la chiave è "OptionValue".</summary>
     public class RepositoryValoriVarianti
     {
         public class ValoreVariante
@@ -21,25 +21,25 @@ namespace TalroLor.Repository
             public long? remoteGruppoVarianteId { get; set; }
         }
 
-        private const string Colonne = "select v.idValoreVariante, v.idGruppoVariante, v.Descrizione from dbo.tabValoriVarianti v ";
+        private const string Colonne = "select v.ID, v.idGruppo, v.descrizione from dbo.tabAnagraficaVarianti v ";
 
         private readonly string connString = Program.ConnectionString;
 
         public ValoreVariante Get(int idValoreVariante)
         {
-            return Leggi(Colonne + "where v.idValoreVariante = @id", "@id", idValoreVariante).FirstOrDefault();
+            return Leggi(Colonne + "where v.ID = @id", "@id", idValoreVariante).FirstOrDefault();
         }
 
         public List<ValoreVariante> GetValoriOfGruppo(int idGruppoVariante)
         {
-            return Leggi(Colonne + "where v.idGruppoVariante = @id order by v.idValoreVariante", "@id", idGruppoVariante);
+            return Leggi(Colonne + "where v.idGruppo = @id order by v.ID", "@id", idGruppoVariante);
         }
 
-        /// <summary>I valori usati dalle varianti dell'articolo.</summary>
+        /// <summary>I valori usati dalle varianti dell'articolo (i suoi barcode, idVariante1..3).</summary>
         public List<ValoreVariante> GetValoriOfArticolo(int idArticolo)
         {
-            return Leggi(Colonne + "where v.idValoreVariante in (select av.idValoreVariante from dbo.tabArticoliVariantiValori av " +
-                "join dbo.tabArticoliVarianti a on a.IdArticoloVariante = av.IdArticoloVariante where a.IdArticolo = @id) order by v.idValoreVariante", "@id", idArticolo);
+            return Leggi(Colonne + "where v.ID in (select b.idVariante1 from dbo.tabBarcode b where b.IdArticolo = @id " +
+                "union select b.idVariante2 from dbo.tabBarcode b where b.IdArticolo = @id union select b.idVariante3 from dbo.tabBarcode b where b.IdArticolo = @id) order by v.ID", "@id", idArticolo);
         }
 
         private List<ValoreVariante> Leggi(string sql, params object[] parametri)
@@ -47,9 +47,9 @@ namespace TalroLor.Repository
             var assKey = new AssociationKeyRepository(connString);
             return Db.Leggi(connString, sql, r => new ValoreVariante
             {
-                localId = Convert.ToInt32(r["idValoreVariante"]),
-                localGruppoVarianteId = Convert.ToInt32(r["idGruppoVariante"]),
-                name = Helper.StringHelper.ToOptionValue(r["Descrizione"] as string ?? string.Empty)
+                localId = Convert.ToInt32(r["ID"]),
+                localGruppoVarianteId = Convert.ToInt32(r["idGruppo"]),
+                name = Helper.StringHelper.ToOptionValue(r["descrizione"] as string ?? string.Empty)
             }, parametri).ConvertAll(v =>
             {
                 v.remoteId = assKey.GetRemoteIdBy(v.localId, "OptionValue");

@@ -72,7 +72,7 @@ namespace ExportTS
             decimal totale = iva.Sum(x => x.Imponibile + x.Imposta);
 
             string pagamento = "";
-            using (var cmd = Comando(conn, "SELECT p.CodiceContabilita FROM tabScadenzePagamenti s JOIN tabTipoPagamenti p ON p.IdTipoPagamento = s.idTipologiaPagamento WHERE s.IdTestata = @id ORDER BY s.IdScadenza", idTestata))
+            using (var cmd = Comando(conn, "SELECT p.CodiceContabilita FROM tabScadenzePagamenti s JOIN tabTipoPagamenti p ON p.IdPagamento = s.idTipologiaPagamento WHERE s.IdTestata = @id ORDER BY s.IdScadenza", idTestata))
             using (var r = cmd.ExecuteReader())
             {
                 if (r.Read() && !r.IsDBNull(0))

@@ -5,15 +5,15 @@ namespace VelroVel.ORM
 {
     public partial class VelroVelModelContext
     {
-        public virtual DbSet<tabDestinazioniClienti> tabDestinazioniClienti { get; set; }
+        public virtual DbSet<tabDestinazioni> tabDestinazioni { get; set; }
 
-        public virtual DbSet<tabOrdiniClienti> tabOrdiniClienti { get; set; }
+        public virtual DbSet<tabTestateOrdiniCliente> tabTestateOrdiniCliente { get; set; }
 
-        public virtual DbSet<tabOrdiniClientiDettaglio> tabOrdiniClientiDettaglio { get; set; }
+        public virtual DbSet<tabDettaglioOrdiniCliente> tabDettaglioOrdiniCliente { get; set; }
 
-        public virtual DbSet<tabOrdiniFornitori> tabOrdiniFornitori { get; set; }
+        public virtual DbSet<tabTestateOrdiniFornitore> tabTestateOrdiniFornitore { get; set; }
 
-        public virtual DbSet<tabOrdiniFornitoriDettaglio> tabOrdiniFornitoriDettaglio { get; set; }
+        public virtual DbSet<tabDettaglioOrdiniFornitore> tabDettaglioOrdiniFornitore { get; set; }
 
         public virtual DbSet<tabColli> tabColli { get; set; }
 

@@ -19,7 +19,7 @@ namespace VelroVel.ORM
 
         public double Quantita { get; set; }
 
-        public double Prezzo { get; set; }
+        public double PrezzoVenditaNettoIva { get; set; }
 
         public double Sconto1 { get; set; }
 
@@ -27,10 +27,10 @@ namespace VelroVel.ORM
 
         public double AliquotaIva { get; set; }
 
-        public double Importo { get; set; }
+        public double Imponibile { get; set; }
 
-        public int? IdOrdineClienteDettaglio { get; set; }
+        public int? NumeroOrdine { get; set; }
 
-        public int? IdOrdineFornitoreDettaglio { get; set; }
+        public int? RigaOrdine { get; set; }
     }
 }

@@ -7,9 +7,9 @@ namespace VelroVel.ORM
     {
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int IdTipoPagamento { get; set; }
+        public int IdPagamento { get; set; }
 
-        public string Descrizione { get; set; }
+        public string DescrizionePagamento { get; set; }
 
         public string CodiceContabilita { get; set; }
     }

@@ -18,11 +18,14 @@ namespace VelroVel.Service
     {
         private readonly string _chiaveEntity;
         private readonly string _chiaveDTO;
+        private readonly IDictionary<string, string> _altriNomi;
 
-        protected BaseService(string chiaveEntity, string chiaveDTO)
+        /// <param name="altriNomi">entity property -> DTO property, where the column's name differs from the DTO's</param>
+        protected BaseService(string chiaveEntity, string chiaveDTO, IDictionary<string, string> altriNomi = null)
         {
             _chiaveEntity = chiaveEntity;
             _chiaveDTO = chiaveDTO;
+            _altriNomi = altriNomi ?? new Dictionary<string, string>();
         }
 
         protected virtual VelroVelModelContext Contesto()
@@ -32,12 +35,14 @@ namespace VelroVel.Service
 
         protected TDTO ToDTO(TEntity entity)
         {
-            return entity == null ? null : DTOCopia.Copia(entity, new TDTO(), new Dictionary<string, string> { { _chiaveEntity, _chiaveDTO } });
+            return entity == null ? null : DTOCopia.Copia(entity, new TDTO(), new Dictionary<string, string>(_altriNomi) { [_chiaveEntity] = _chiaveDTO });
         }
 
         protected TEntity ToEntity(TDTO dato, TEntity entity)
         {
-            return DTOCopia.Copia(dato, entity, new Dictionary<string, string> { { _chiaveDTO, "" } });
+            Dictionary<string, string> nomi = _altriNomi.ToDictionary(x => x.Value, x => x.Key);
+            nomi[_chiaveDTO] = "";
+            return DTOCopia.Copia(dato, entity, nomi);
         }
 
         private int ChiaveDi(TDTO dato)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using VelroVel.DTO;
 using VelroVel.ORM;
 
@@ -9,7 +10,11 @@ namespace VelroVel.Service
     /// </summary>
     public class MovimentoMagazzinoDettaglioService : BaseService<tabDettaglioMagazzino, DTOMovimentoMagazzinoDettaglio>
     {
-        public MovimentoMagazzinoDettaglioService() : base(nameof(tabDettaglioMagazzino.IdDettaglio), nameof(DTOMovimentoMagazzinoDettaglio.Id))
+        public MovimentoMagazzinoDettaglioService() : base(nameof(tabDettaglioMagazzino.IdDettaglio), nameof(DTOMovimentoMagazzinoDettaglio.Id), new Dictionary<string, string>
+        {
+            { nameof(tabDettaglioMagazzino.PrezzoVenditaNettoIva), nameof(DTOMovimentoMagazzinoDettaglio.Prezzo) },
+            { nameof(tabDettaglioMagazzino.Imponibile), nameof(DTOMovimentoMagazzinoDettaglio.Importo) },
+        })
         {
         }
 

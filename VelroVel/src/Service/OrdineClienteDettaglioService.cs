@@ -6,11 +6,11 @@ using VelroVel.Entities;
 namespace VelroVel.Service
 {
     /// <summary>
-    /// The rows of the customer orders (tabOrdiniClientiDettaglio).
+    /// The rows of the customer orders (tabDettaglioOrdiniCliente).
     /// </summary>
-    public class OrdineClienteDettaglioService : BaseService<tabOrdiniClientiDettaglio, DTOOrdineClienteDettaglio>
+    public class OrdineClienteDettaglioService : BaseService<tabDettaglioOrdiniCliente, DTOOrdineClienteDettaglio>
     {
-        public OrdineClienteDettaglioService() : base(nameof(tabOrdiniClientiDettaglio.IdOrdineClienteDettaglio), nameof(DTOOrdineClienteDettaglio.Id))
+        public OrdineClienteDettaglioService() : base(nameof(tabDettaglioOrdiniCliente.idRiga), nameof(DTOOrdineClienteDettaglio.Id), OrdineClienteService.NomiRiga)
         {
         }
 
@@ -26,22 +26,22 @@ namespace VelroVel.Service
             }
             using (var db = Contesto())
             {
-                tabOrdiniClienti ordine = db.tabOrdiniClienti.Find(dto.IdOrdineCliente) ?? throw new FwkException($"Ordine cliente {dto.IdOrdineCliente} non trovato", -404);
-                if (ordine.Stato != (int)EnumStatoOrdine.InPicking || ordine.UtenteLock != dto.Utente)
+                tabTestateOrdiniCliente ordine = db.tabTestateOrdiniCliente.Find(dto.IdOrdineCliente) ?? throw new FwkException($"Ordine cliente {dto.IdOrdineCliente} non trovato", -404);
+                if (ordine.idStatoOrdine != (int)EnumStatoOrdine.InPicking || ordine.Locked != dto.Utente)
                 {
-                    throw new FwkException($"Ordine {ordine.NumeroOrdine} non in picking da {dto.Utente}", -409);
+                    throw new FwkException($"Ordine {ordine.NumeroDocumento} non in picking da {dto.Utente}", -409);
                 }
                 Picking.Lettura lettura = Picking.Leggi(db, dto.Barcode, dto.Quantita) ?? throw new FwkException($"Barcode {dto.Barcode} sconosciuto", -404);
                 var prezzo = new PrezzoVenditaRetailService().CalcolaPrezzoVendita(new DTOCalcolaPrezzoVendita { IdArticolo = lettura.IdArticolo, IdCliente = ordine.IdCliente, Quantita = lettura.Quantita });
-                var riga = new tabOrdiniClientiDettaglio
+                var riga = new tabDettaglioOrdiniCliente
                 {
-                    IdOrdineCliente = ordine.IdOrdineCliente,
-                    IdArticolo = lettura.IdArticolo,
-                    Descrizione = lettura.Descrizione,
+                    idOrdine = ordine.IdOrdine,
+                    idArticolo = lettura.IdArticolo,
+                    DescrizioneArticolo = lettura.Descrizione,
                     Quantita = lettura.Quantita,
                     Prezzo = prezzo.PrezzoNetto,
                 };
-                db.tabOrdiniClientiDettaglio.Add(riga);
+                db.tabDettaglioOrdiniCliente.Add(riga);
                 db.SaveChanges();
                 return ToDTO(riga);
             }

@@ -10,17 +10,37 @@ using VelroVel.ORM;
 namespace VelroVel.Service
 {
     /// <summary>
-    /// Customer orders (tabOrdiniClienti) and their picking: a user locks open orders, reads the
+    /// Customer orders (tabTestateOrdiniCliente) and their picking: a user locks open orders, reads the
     /// barcodes of the goods, then confirms, suspends or fulfils them; fulfilment writes one document
     /// (tabTestateMagazzino) per customer and destination and prints it. The document's reason, report,
     /// printer and copies are the options EvasioneOrdiniClienti_*, its receipt book the one of the
     /// order's warehouse and that reason.
     /// </summary>
-    public class OrdineClienteService : BaseService<tabOrdiniClienti, DTOOrdineCliente>
+    public class OrdineClienteService : BaseService<tabTestateOrdiniCliente, DTOOrdineCliente>
     {
         private const string Opzioni = "EvasioneOrdiniClienti_";
 
-        public OrdineClienteService() : base(nameof(tabOrdiniClienti.IdOrdineCliente), nameof(DTOOrdineCliente.Id))
+        /// <summary>The columns whose DTO member has another name.</summary>
+        private static readonly Dictionary<string, string> NomiTestata = new Dictionary<string, string>
+        {
+            { nameof(tabTestateOrdiniCliente.idDestinazione), nameof(DTOOrdineCliente.IdDestinazione) },
+            { nameof(tabTestateOrdiniCliente.idMagazzino), nameof(DTOOrdineCliente.IdMagazzino) },
+            { nameof(tabTestateOrdiniCliente.NumeroDocumento), nameof(DTOOrdineCliente.NumeroOrdine) },
+            { nameof(tabTestateOrdiniCliente.Data), nameof(DTOOrdineCliente.DataOrdine) },
+            { nameof(tabTestateOrdiniCliente.idStatoOrdine), nameof(DTOOrdineCliente.Stato) },
+            { nameof(tabTestateOrdiniCliente.Locked), nameof(DTOOrdineCliente.UtenteLock) },
+        };
+
+        internal static readonly Dictionary<string, string> NomiRiga = new Dictionary<string, string>
+        {
+            { nameof(tabDettaglioOrdiniCliente.idRiga), nameof(DTOOrdineClienteDettaglio.Id) },
+            { nameof(tabDettaglioOrdiniCliente.idOrdine), nameof(DTOOrdineClienteDettaglio.IdOrdineCliente) },
+            { nameof(tabDettaglioOrdiniCliente.idArticolo), nameof(DTOOrdineClienteDettaglio.IdArticolo) },
+            { nameof(tabDettaglioOrdiniCliente.DescrizioneArticolo), nameof(DTOOrdineClienteDettaglio.Descrizione) },
+            { nameof(tabDettaglioOrdiniCliente.Consegnato), nameof(DTOOrdineClienteDettaglio.QuantitaEvasa) },
+        };
+
+        public OrdineClienteService() : base(nameof(tabTestateOrdiniCliente.IdOrdine), nameof(DTOOrdineCliente.Id), NomiTestata)
         {
         }
 
@@ -28,7 +48,7 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                return Completa(db, db.tabOrdiniClienti.AsNoTracking().Where(x => x.IdOrdineCliente == id).ToList()).FirstOrDefault();
+                return Completa(db, db.tabTestateOrdiniCliente.AsNoTracking().Where(x => x.IdOrdine == id).ToList()).FirstOrDefault();
             }
         }
 
@@ -37,17 +57,19 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                tabOrdiniClienti ordine = ToEntity(dato, new tabOrdiniClienti());
-                db.tabOrdiniClienti.Add(ordine);
+                tabTestateOrdiniCliente ordine = ToEntity(dato, new tabTestateOrdiniCliente());
+                db.tabTestateOrdiniCliente.Add(ordine);
                 db.SaveChanges();
                 foreach (DTOOrdineClienteDettaglio riga in dato.Dettagli ?? new List<DTOOrdineClienteDettaglio>())
                 {
-                    tabOrdiniClientiDettaglio nuova = DTOMapper.DTOCopia.Copia(riga, new tabOrdiniClientiDettaglio(), new Dictionary<string, string> { { nameof(DTOOrdineClienteDettaglio.Id), "" } });
-                    nuova.IdOrdineCliente = ordine.IdOrdineCliente;
-                    db.tabOrdiniClientiDettaglio.Add(nuova);
+                    Dictionary<string, string> nomi = NomiRiga.ToDictionary(x => x.Value, x => x.Key);
+                    nomi[nameof(DTOOrdineClienteDettaglio.Id)] = "";
+                    tabDettaglioOrdiniCliente nuova = DTOMapper.DTOCopia.Copia(riga, new tabDettaglioOrdiniCliente(), nomi);
+                    nuova.idOrdine = ordine.IdOrdine;
+                    db.tabDettaglioOrdiniCliente.Add(nuova);
                 }
                 db.SaveChanges();
-                return ordine.IdOrdineCliente;
+                return ordine.IdOrdine;
             }
         }
 
@@ -56,9 +78,9 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                tabOrdiniClienti ordine = db.tabOrdiniClienti.Find(id) ?? throw new FwkException($"Ordine cliente {id} non trovato", -404);
-                db.tabOrdiniClientiDettaglio.RemoveRange(db.tabOrdiniClientiDettaglio.Where(x => x.IdOrdineCliente == id));
-                db.tabOrdiniClienti.Remove(ordine);
+                tabTestateOrdiniCliente ordine = db.tabTestateOrdiniCliente.Find(id) ?? throw new FwkException($"Ordine cliente {id} non trovato", -404);
+                db.tabDettaglioOrdiniCliente.RemoveRange(db.tabDettaglioOrdiniCliente.Where(x => x.idOrdine == id));
+                db.tabTestateOrdiniCliente.Remove(ordine);
                 db.SaveChanges();
             }
         }
@@ -83,7 +105,7 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                var coppie = OrdiniAperti(db, ricerca ?? new DTOSearchOrdineCliente()).Select(x => new { x.IdCliente, x.IdDestinazione }).Distinct().ToList();
+                var coppie = OrdiniAperti(db, ricerca ?? new DTOSearchOrdineCliente()).Select(x => new { x.IdCliente, IdDestinazione = x.idDestinazione }).Distinct().ToList();
                 var risultato = new List<DTOCliente>();
                 foreach (var coppia in coppie.Where(x => x.IdCliente.HasValue))
                 {
@@ -93,8 +115,8 @@ namespace VelroVel.Service
                         continue;
                     }
                     DTOCliente cliente = DTOMapper.DTOCopia.Copia(anagrafica, new DTOCliente(), new Dictionary<string, string> { { nameof(tabClienti.IdCliente), nameof(DTOCliente.Id) } });
-                    tabDestinazioniClienti destinazione = coppia.IdDestinazione.HasValue ? db.tabDestinazioniClienti.Find(coppia.IdDestinazione.Value) : null;
-                    cliente.IdDestinazione = destinazione?.IdDestinazione;
+                    tabDestinazioni destinazione = coppia.IdDestinazione.HasValue ? db.tabDestinazioni.Find(coppia.IdDestinazione.Value) : null;
+                    cliente.IdDestinazione = destinazione?.idDestinazione;
                     cliente.Destinazione = destinazione?.Destinazione;
                     risultato.Add(cliente);
                 }
@@ -110,12 +132,12 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                List<tabOrdiniClienti> ordini = Picking.Blocca(dtoLock?.IdOrdiniCliente, dtoLock?.Utente, n => db.tabOrdiniClienti.Find(n), "cliente");
+                List<tabTestateOrdiniCliente> ordini = Picking.Blocca(dtoLock?.IdOrdiniCliente, dtoLock?.Utente, n => db.tabTestateOrdiniCliente.Find(n), "cliente");
                 db.SaveChanges();
-                List<int> id = ordini.Select(x => x.IdOrdineCliente).ToList();
-                List<int> articoli = db.tabOrdiniClientiDettaglio
-                    .Where(x => x.IdOrdineCliente.HasValue && id.Contains(x.IdOrdineCliente.Value) && x.IdArticolo.HasValue && x.Quantita > x.QuantitaEvasa)
-                    .Select(x => x.IdArticolo.Value).Distinct().ToList();
+                List<int> id = ordini.Select(x => x.IdOrdine).ToList();
+                List<int> articoli = db.tabDettaglioOrdiniCliente
+                    .Where(x => x.idOrdine.HasValue && id.Contains(x.idOrdine.Value) && x.idArticolo.HasValue && x.Quantita > x.Consegnato)
+                    .Select(x => x.idArticolo.Value).Distinct().ToList();
                 var articoloService = new ArticoloService();
                 return articoli.Select(articoloService.GetById).Where(x => x != null).ToList();
             }
@@ -141,7 +163,7 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                List<tabOrdiniClienti> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
+                List<tabTestateOrdiniCliente> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
                 return Picking.Valida(db, dto, Righe(db, ordini));
             }
         }
@@ -158,8 +180,8 @@ namespace VelroVel.Service
             }
             using (var db = Contesto())
             {
-                tabOrdiniClienti ordine = db.tabOrdiniClienti.Find(dto.IdTestata) ?? throw new FwkException($"Ordine cliente {dto.IdTestata} non trovato", -404);
-                return Picking.Acquisibili(db, dto, Righe(db, new List<tabOrdiniClienti> { ordine }));
+                tabTestateOrdiniCliente ordine = db.tabTestateOrdiniCliente.Find(dto.IdTestata) ?? throw new FwkException($"Ordine cliente {dto.IdTestata} non trovato", -404);
+                return Picking.Acquisibili(db, dto, Righe(db, new List<tabTestateOrdiniCliente> { ordine }));
             }
         }
 
@@ -174,41 +196,42 @@ namespace VelroVel.Service
             using (var db = Contesto())
             using (var transazione = db.Database.BeginTransaction())
             {
-                List<tabOrdiniClienti> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
+                List<tabTestateOrdiniCliente> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
                 List<Picking.Riga> righe = Righe(db, ordini);
                 Picking.Alloca(db, dto.BarcodePrelevati, righe);
                 Picking.Documento info = Picking.LeggiDocumento(Opzioni);
                 var risposte = new List<DTOEvadiBarcodePickingResponse>();
-                foreach (var gruppo in ordini.GroupBy(x => new { x.IdCliente, x.IdDestinazione }))
+                foreach (var gruppo in ordini.GroupBy(x => new { x.IdCliente, IdDestinazione = x.idDestinazione }))
                 {
-                    List<int> idGruppo = gruppo.Select(x => x.IdOrdineCliente).ToList();
+                    List<int> idGruppo = gruppo.Select(x => x.IdOrdine).ToList();
                     List<Picking.Riga> evase = righe.Where(x => idGruppo.Contains(x.IdOrdine) && x.Evasa > 0).ToList();
                     if (evase.Count == 0)
                     {
                         continue;
                     }
-                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.First().IdMagazzino, true, dto.Utente);
+                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.First().idMagazzino, true, dto.Utente);
                     testata.IdCliente = gruppo.Key.IdCliente;
                     testata.IdDestinazione = gruppo.Key.IdDestinazione;
                     db.SaveChanges();
                     foreach (Picking.Riga riga in evase)
                     {
                         tabDettaglioMagazzino dettaglio = Picking.RigaMovimento(testata, riga);
-                        dettaglio.IdOrdineClienteDettaglio = riga.IdRiga;
+                        dettaglio.NumeroOrdine = riga.IdOrdine;
+                        dettaglio.RigaOrdine = riga.IdRiga;
                         db.tabDettaglioMagazzino.Add(dettaglio);
-                        db.tabOrdiniClientiDettaglio.Find(riga.IdRiga).QuantitaEvasa += riga.Evasa;
+                        db.tabDettaglioOrdiniCliente.Find(riga.IdRiga).Consegnato += riga.Evasa;
                     }
                     DTOEvadiBarcodePickingResponse risposta = Picking.Risposta(testata, idGruppo, evase);
                     risposta.IdCliente = testata.IdCliente;
                     risposte.Add(risposta);
                 }
-                foreach (tabOrdiniClienti ordine in ordini)
+                foreach (tabTestateOrdiniCliente ordine in ordini)
                 {
-                    bool evaso = righe.Where(x => x.IdOrdine == ordine.IdOrdineCliente).All(x => x.Residua - x.Evasa <= 0);
+                    bool evaso = righe.Where(x => x.IdOrdine == ordine.IdOrdine).All(x => x.Residua - x.Evasa <= 0);
                     Picking.Rilascia(ordine, evaso ? EnumStatoOrdine.Evaso : EnumStatoOrdine.Aperto);
                     if (evaso)
                     {
-                        risposte.FirstOrDefault(x => x.IdOrdini.Contains(ordine.IdOrdineCliente))?.IdOrdiniEvasi.Add(ordine.IdOrdineCliente);
+                        risposte.FirstOrDefault(x => x.IdOrdini.Contains(ordine.IdOrdine))?.IdOrdiniEvasi.Add(ordine.IdOrdine);
                     }
                 }
                 db.SaveChanges();
@@ -224,40 +247,40 @@ namespace VelroVel.Service
             using (var db = Contesto())
             {
                 Picking.Documento info = Picking.LeggiDocumento(Opzioni);
-                List<tabOrdiniClienti> aperti = OrdiniAperti(db, new DTOSearchOrdineCliente()).ToList();
+                List<tabTestateOrdiniCliente> aperti = OrdiniAperti(db, new DTOSearchOrdineCliente()).ToList();
                 return new DTOInfoDocumentiEvasioneOrdineCliente
                 {
                     IdCausale = info.IdCausale,
                     Report = info.Report,
                     Stampante = info.Stampante,
                     NumeroCopie = info.NumeroCopie,
-                    Bollettari = Picking.Bollettari(info, aperti.Select(x => x.IdMagazzino)),
+                    Bollettari = Picking.Bollettari(info, aperti.Select(x => x.idMagazzino)),
                     OrdiniDaEvadere = aperti.Count,
-                    OrdiniInPicking = aperti.Count(x => x.Stato == (int)EnumStatoOrdine.InPicking),
+                    OrdiniInPicking = aperti.Count(x => x.idStatoOrdine == (int)EnumStatoOrdine.InPicking),
                 };
             }
         }
 
-        private static IQueryable<tabOrdiniClienti> OrdiniAperti(VelroVelModelContext db, DTOSearchOrdineCliente ricerca)
+        private static IQueryable<tabTestateOrdiniCliente> OrdiniAperti(VelroVelModelContext db, DTOSearchOrdineCliente ricerca)
         {
             int evaso = (int)EnumStatoOrdine.Evaso;
-            IQueryable<tabOrdiniClienti> ordini = db.tabOrdiniClienti.AsNoTracking()
-                .Where(o => o.Stato != evaso && db.tabOrdiniClientiDettaglio.Any(r => r.IdOrdineCliente == o.IdOrdineCliente && r.Quantita > r.QuantitaEvasa));
+            IQueryable<tabTestateOrdiniCliente> ordini = db.tabTestateOrdiniCliente.AsNoTracking()
+                .Where(o => o.idStatoOrdine != evaso && db.tabDettaglioOrdiniCliente.Any(r => r.idOrdine == o.IdOrdine && r.Quantita > r.Consegnato));
             if (ricerca.IdCliente.HasValue)
             {
                 ordini = ordini.Where(x => x.IdCliente == ricerca.IdCliente);
             }
             if (ricerca.IdDestinazione.HasValue)
             {
-                ordini = ordini.Where(x => x.IdDestinazione == ricerca.IdDestinazione);
+                ordini = ordini.Where(x => x.idDestinazione == ricerca.IdDestinazione);
             }
             if (ricerca.IdMagazzino.HasValue)
             {
-                ordini = ordini.Where(x => x.IdMagazzino == ricerca.IdMagazzino);
+                ordini = ordini.Where(x => x.idMagazzino == ricerca.IdMagazzino);
             }
             if (ricerca.NumeroOrdine.HasValue)
             {
-                ordini = ordini.Where(x => x.NumeroOrdine == ricerca.NumeroOrdine);
+                ordini = ordini.Where(x => x.NumeroDocumento == ricerca.NumeroOrdine);
             }
             if (ricerca.DataConsegnaDa.HasValue)
             {
@@ -273,23 +296,23 @@ namespace VelroVel.Service
                 IQueryable<int> clienti = db.tabClienti.Where(x => x.RagioneSociale1.ToLower().Contains(testo)).Select(x => x.IdCliente);
                 ordini = ordini.Where(x => clienti.Contains(x.IdCliente.Value));
             }
-            return ordini.OrderBy(x => x.DataConsegna).ThenBy(x => x.NumeroOrdine);
+            return ordini.OrderBy(x => x.DataConsegna).ThenBy(x => x.NumeroDocumento);
         }
 
-        private List<DTOOrdineCliente> Completa(VelroVelModelContext db, List<tabOrdiniClienti> ordini)
+        private List<DTOOrdineCliente> Completa(VelroVelModelContext db, List<tabTestateOrdiniCliente> ordini)
         {
-            List<int> id = ordini.Select(x => x.IdOrdineCliente).ToList();
-            List<tabOrdiniClientiDettaglio> righe = db.tabOrdiniClientiDettaglio.AsNoTracking().Where(x => x.IdOrdineCliente.HasValue && id.Contains(x.IdOrdineCliente.Value)).ToList();
+            List<int> id = ordini.Select(x => x.IdOrdine).ToList();
+            List<tabDettaglioOrdiniCliente> righe = db.tabDettaglioOrdiniCliente.AsNoTracking().Where(x => x.idOrdine.HasValue && id.Contains(x.idOrdine.Value)).ToList();
             var risultato = new List<DTOOrdineCliente>();
-            foreach (tabOrdiniClienti ordine in ordini)
+            foreach (tabTestateOrdiniCliente ordine in ordini)
             {
                 DTOOrdineCliente dato = ToDTO(ordine);
                 dato.Cliente = ordine.IdCliente.HasValue ? db.tabClienti.Find(ordine.IdCliente.Value)?.RagioneSociale1 : null;
-                dato.Destinazione = ordine.IdDestinazione.HasValue ? db.tabDestinazioniClienti.Find(ordine.IdDestinazione.Value)?.Destinazione : null;
-                foreach (tabOrdiniClientiDettaglio riga in righe.Where(x => x.IdOrdineCliente == ordine.IdOrdineCliente).OrderBy(x => x.IdOrdineClienteDettaglio))
+                dato.Destinazione = ordine.idDestinazione.HasValue ? db.tabDestinazioni.Find(ordine.idDestinazione.Value)?.Destinazione : null;
+                foreach (tabDettaglioOrdiniCliente riga in righe.Where(x => x.idOrdine == ordine.IdOrdine).OrderBy(x => x.idRiga))
                 {
-                    DTOOrdineClienteDettaglio dettaglio = DTOMapper.DTOCopia.Copia(riga, new DTOOrdineClienteDettaglio(), new Dictionary<string, string> { { nameof(riga.IdOrdineClienteDettaglio), nameof(DTOOrdineClienteDettaglio.Id) } });
-                    dettaglio.Codice = riga.IdArticolo.HasValue ? db.tabArticoli.Find(riga.IdArticolo.Value)?.CodiceArticolo : null;
+                    DTOOrdineClienteDettaglio dettaglio = DTOMapper.DTOCopia.Copia(riga, new DTOOrdineClienteDettaglio(), NomiRiga);
+                    dettaglio.Codice = riga.idArticolo.HasValue ? db.tabArticoli.Find(riga.idArticolo.Value)?.CodiceArticolo : null;
                     dato.Dettagli.Add(dettaglio);
                 }
                 risultato.Add(dato);
@@ -298,27 +321,27 @@ namespace VelroVel.Service
         }
 
         /// <summary>The orders, each in picking by the user (lock ownership).</summary>
-        private static List<tabOrdiniClienti> OrdiniInPicking(VelroVelModelContext db, List<int> idOrdini, string utente)
+        private static List<tabTestateOrdiniCliente> OrdiniInPicking(VelroVelModelContext db, List<int> idOrdini, string utente)
         {
-            return Picking.InPicking(idOrdini, utente, n => db.tabOrdiniClienti.Find(n), "cliente");
+            return Picking.InPicking(idOrdini, utente, n => db.tabTestateOrdiniCliente.Find(n), "cliente");
         }
 
         private void CambiaStatoPicking(List<int> idOrdini, EnumStatoOrdine stato)
         {
             using (var db = Contesto())
             {
-                Picking.FinePicking(idOrdini, stato, n => db.tabOrdiniClienti.Find(n), "cliente");
+                Picking.FinePicking(idOrdini, stato, n => db.tabTestateOrdiniCliente.Find(n), "cliente");
                 db.SaveChanges();
             }
         }
 
-        private static List<Picking.Riga> Righe(VelroVelModelContext db, List<tabOrdiniClienti> ordini)
+        private static List<Picking.Riga> Righe(VelroVelModelContext db, List<tabTestateOrdiniCliente> ordini)
         {
-            List<int> id = ordini.Select(x => x.IdOrdineCliente).ToList();
-            return db.tabOrdiniClientiDettaglio.AsNoTracking()
-                .Where(x => x.IdOrdineCliente.HasValue && id.Contains(x.IdOrdineCliente.Value))
-                .OrderBy(x => x.IdOrdineCliente).ThenBy(x => x.IdOrdineClienteDettaglio).ToList()
-                .Select(x => new Picking.Riga(x.IdOrdineCliente.Value, x.IdOrdineClienteDettaglio, x.IdArticolo, x.Descrizione, x.Quantita, x.QuantitaEvasa, x.Prezzo)).ToList();
+            List<int> id = ordini.Select(x => x.IdOrdine).ToList();
+            return db.tabDettaglioOrdiniCliente.AsNoTracking()
+                .Where(x => x.idOrdine.HasValue && id.Contains(x.idOrdine.Value))
+                .OrderBy(x => x.idOrdine).ThenBy(x => x.idRiga).ToList()
+                .Select(x => new Picking.Riga(x.idOrdine.Value, x.idRiga, x.idArticolo, x.DescrizioneArticolo, x.Quantita, x.Consegnato, x.Prezzo)).ToList();
         }
     }
 }

@@ -4,11 +4,11 @@ using VelroVel.Entities;
 namespace VelroVel.Service
 {
     /// <summary>
-    /// The rows of the supplier orders (tabOrdiniFornitoriDettaglio).
+    /// The rows of the supplier orders (tabDettaglioOrdiniFornitore).
     /// </summary>
-    public class OrdineFornitoreDettaglioService : BaseService<tabOrdiniFornitoriDettaglio, DTOOrdineFornitoreDettaglio>
+    public class OrdineFornitoreDettaglioService : BaseService<tabDettaglioOrdiniFornitore, DTOOrdineFornitoreDettaglio>
     {
-        public OrdineFornitoreDettaglioService() : base(nameof(tabOrdiniFornitoriDettaglio.IdOrdineFornitoreDettaglio), nameof(DTOOrdineFornitoreDettaglio.Id))
+        public OrdineFornitoreDettaglioService() : base(nameof(tabDettaglioOrdiniFornitore.idRiga), nameof(DTOOrdineFornitoreDettaglio.Id), OrdineFornitoreService.NomiRiga)
         {
         }
     }

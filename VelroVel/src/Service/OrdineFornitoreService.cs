@@ -10,17 +10,36 @@ using VelroVel.ORM;
 namespace VelroVel.Service
 {
     /// <summary>
-    /// Supplier orders (tabOrdiniFornitori) and their picking on arrival: a user locks open orders,
+    /// Supplier orders (tabTestateOrdiniFornitore) and their picking on arrival: a user locks open orders,
     /// reads the barcodes of the goods, then suspends or fulfils them; fulfilment writes one movement
     /// into the warehouse (tabTestateMagazzino) per supplier and prints it. The document's reason, report,
     /// printer and copies are the options EvasioneOrdiniFornitori_*, its receipt book the one of the
     /// order's warehouse and that reason.
     /// </summary>
-    public class OrdineFornitoreService : BaseService<tabOrdiniFornitori, DTOOrdineFornitore>
+    public class OrdineFornitoreService : BaseService<tabTestateOrdiniFornitore, DTOOrdineFornitore>
     {
         private const string Opzioni = "EvasioneOrdiniFornitori_";
 
-        public OrdineFornitoreService() : base(nameof(tabOrdiniFornitori.IdOrdineFornitore), nameof(DTOOrdineFornitore.Id))
+        /// <summary>The columns whose DTO member has another name.</summary>
+        private static readonly Dictionary<string, string> NomiTestata = new Dictionary<string, string>
+        {
+            { nameof(tabTestateOrdiniFornitore.idMagazzino), nameof(DTOOrdineFornitore.IdMagazzino) },
+            { nameof(tabTestateOrdiniFornitore.NumeroDocumento), nameof(DTOOrdineFornitore.NumeroOrdine) },
+            { nameof(tabTestateOrdiniFornitore.Data), nameof(DTOOrdineFornitore.DataOrdine) },
+            { nameof(tabTestateOrdiniFornitore.idStatoOrdine), nameof(DTOOrdineFornitore.Stato) },
+            { nameof(tabTestateOrdiniFornitore.Locked), nameof(DTOOrdineFornitore.UtenteLock) },
+        };
+
+        internal static readonly Dictionary<string, string> NomiRiga = new Dictionary<string, string>
+        {
+            { nameof(tabDettaglioOrdiniFornitore.idRiga), nameof(DTOOrdineFornitoreDettaglio.Id) },
+            { nameof(tabDettaglioOrdiniFornitore.idOrdine), nameof(DTOOrdineFornitoreDettaglio.IdOrdineFornitore) },
+            { nameof(tabDettaglioOrdiniFornitore.idArticolo), nameof(DTOOrdineFornitoreDettaglio.IdArticolo) },
+            { nameof(tabDettaglioOrdiniFornitore.DescrizioneArticolo), nameof(DTOOrdineFornitoreDettaglio.Descrizione) },
+            { nameof(tabDettaglioOrdiniFornitore.Arrivato), nameof(DTOOrdineFornitoreDettaglio.QuantitaEvasa) },
+        };
+
+        public OrdineFornitoreService() : base(nameof(tabTestateOrdiniFornitore.IdOrdine), nameof(DTOOrdineFornitore.Id), NomiTestata)
         {
         }
 
@@ -28,7 +47,7 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                return Completa(db, db.tabOrdiniFornitori.AsNoTracking().Where(x => x.IdOrdineFornitore == id).ToList()).FirstOrDefault();
+                return Completa(db, db.tabTestateOrdiniFornitore.AsNoTracking().Where(x => x.IdOrdine == id).ToList()).FirstOrDefault();
             }
         }
 
@@ -37,17 +56,19 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                tabOrdiniFornitori ordine = ToEntity(dato, new tabOrdiniFornitori());
-                db.tabOrdiniFornitori.Add(ordine);
+                tabTestateOrdiniFornitore ordine = ToEntity(dato, new tabTestateOrdiniFornitore());
+                db.tabTestateOrdiniFornitore.Add(ordine);
                 db.SaveChanges();
                 foreach (DTOOrdineFornitoreDettaglio riga in dato.Dettagli ?? new List<DTOOrdineFornitoreDettaglio>())
                 {
-                    tabOrdiniFornitoriDettaglio nuova = DTOMapper.DTOCopia.Copia(riga, new tabOrdiniFornitoriDettaglio(), new Dictionary<string, string> { { nameof(DTOOrdineFornitoreDettaglio.Id), "" } });
-                    nuova.IdOrdineFornitore = ordine.IdOrdineFornitore;
-                    db.tabOrdiniFornitoriDettaglio.Add(nuova);
+                    Dictionary<string, string> nomi = NomiRiga.ToDictionary(x => x.Value, x => x.Key);
+                    nomi[nameof(DTOOrdineFornitoreDettaglio.Id)] = "";
+                    tabDettaglioOrdiniFornitore nuova = DTOMapper.DTOCopia.Copia(riga, new tabDettaglioOrdiniFornitore(), nomi);
+                    nuova.idOrdine = ordine.IdOrdine;
+                    db.tabDettaglioOrdiniFornitore.Add(nuova);
                 }
                 db.SaveChanges();
-                return ordine.IdOrdineFornitore;
+                return ordine.IdOrdine;
             }
         }
 
@@ -56,9 +77,9 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                tabOrdiniFornitori ordine = db.tabOrdiniFornitori.Find(id) ?? throw new FwkException($"Ordine fornitore {id} non trovato", -404);
-                db.tabOrdiniFornitoriDettaglio.RemoveRange(db.tabOrdiniFornitoriDettaglio.Where(x => x.IdOrdineFornitore == id));
-                db.tabOrdiniFornitori.Remove(ordine);
+                tabTestateOrdiniFornitore ordine = db.tabTestateOrdiniFornitore.Find(id) ?? throw new FwkException($"Ordine fornitore {id} non trovato", -404);
+                db.tabDettaglioOrdiniFornitore.RemoveRange(db.tabDettaglioOrdiniFornitore.Where(x => x.idOrdine == id));
+                db.tabTestateOrdiniFornitore.Remove(ordine);
                 db.SaveChanges();
             }
         }
@@ -94,12 +115,12 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                List<tabOrdiniFornitori> ordini = Picking.Blocca(dtoLock?.IdOrdiniFornitore, dtoLock?.Utente, n => db.tabOrdiniFornitori.Find(n), "fornitore");
+                List<tabTestateOrdiniFornitore> ordini = Picking.Blocca(dtoLock?.IdOrdiniFornitore, dtoLock?.Utente, n => db.tabTestateOrdiniFornitore.Find(n), "fornitore");
                 db.SaveChanges();
-                List<int> id = ordini.Select(x => x.IdOrdineFornitore).ToList();
-                List<int> articoli = db.tabOrdiniFornitoriDettaglio
-                    .Where(x => x.IdOrdineFornitore.HasValue && id.Contains(x.IdOrdineFornitore.Value) && x.IdArticolo.HasValue && x.Quantita > x.QuantitaEvasa)
-                    .Select(x => x.IdArticolo.Value).Distinct().ToList();
+                List<int> id = ordini.Select(x => x.IdOrdine).ToList();
+                List<int> articoli = db.tabDettaglioOrdiniFornitore
+                    .Where(x => x.idOrdine.HasValue && id.Contains(x.idOrdine.Value) && x.idArticolo.HasValue && x.Quantita > x.Arrivato)
+                    .Select(x => x.idArticolo.Value).Distinct().ToList();
                 var articoloService = new ArticoloService();
                 return articoli.Select(articoloService.GetById).Where(x => x != null).ToList();
             }
@@ -119,7 +140,7 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                List<tabOrdiniFornitori> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
+                List<tabTestateOrdiniFornitore> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
                 return Picking.Valida(db, dto, Righe(db, ordini));
             }
         }
@@ -136,8 +157,8 @@ namespace VelroVel.Service
             }
             using (var db = Contesto())
             {
-                tabOrdiniFornitori ordine = db.tabOrdiniFornitori.Find(dto.IdTestata) ?? throw new FwkException($"Ordine fornitore {dto.IdTestata} non trovato", -404);
-                return Picking.Acquisibili(db, dto, Righe(db, new List<tabOrdiniFornitori> { ordine }));
+                tabTestateOrdiniFornitore ordine = db.tabTestateOrdiniFornitore.Find(dto.IdTestata) ?? throw new FwkException($"Ordine fornitore {dto.IdTestata} non trovato", -404);
+                return Picking.Acquisibili(db, dto, Righe(db, new List<tabTestateOrdiniFornitore> { ordine }));
             }
         }
 
@@ -152,40 +173,41 @@ namespace VelroVel.Service
             using (var db = Contesto())
             using (var transazione = db.Database.BeginTransaction())
             {
-                List<tabOrdiniFornitori> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
+                List<tabTestateOrdiniFornitore> ordini = OrdiniInPicking(db, dto?.IdOrdini, dto?.Utente);
                 List<Picking.Riga> righe = Righe(db, ordini);
                 Picking.Alloca(db, dto.BarcodePrelevati, righe);
                 Picking.Documento info = Picking.LeggiDocumento(Opzioni);
                 var risposte = new List<DTOEvadiBarcodePickingResponse>();
                 foreach (var gruppo in ordini.GroupBy(x => x.IdFornitore))
                 {
-                    List<int> idGruppo = gruppo.Select(x => x.IdOrdineFornitore).ToList();
+                    List<int> idGruppo = gruppo.Select(x => x.IdOrdine).ToList();
                     List<Picking.Riga> evase = righe.Where(x => idGruppo.Contains(x.IdOrdine) && x.Evasa > 0).ToList();
                     if (evase.Count == 0)
                     {
                         continue;
                     }
-                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.First().IdMagazzino, false, dto.Utente);
+                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.First().idMagazzino, false, dto.Utente);
                     testata.IdCliente = gruppo.Key;
                     db.SaveChanges();
                     foreach (Picking.Riga riga in evase)
                     {
                         tabDettaglioMagazzino dettaglio = Picking.RigaMovimento(testata, riga);
-                        dettaglio.IdOrdineFornitoreDettaglio = riga.IdRiga;
+                        dettaglio.NumeroOrdine = riga.IdOrdine;
+                        dettaglio.RigaOrdine = riga.IdRiga;
                         db.tabDettaglioMagazzino.Add(dettaglio);
-                        db.tabOrdiniFornitoriDettaglio.Find(riga.IdRiga).QuantitaEvasa += riga.Evasa;
+                        db.tabDettaglioOrdiniFornitore.Find(riga.IdRiga).Arrivato += riga.Evasa;
                     }
                     DTOEvadiBarcodePickingResponse risposta = Picking.Risposta(testata, idGruppo, evase);
                     risposta.IdFornitore = testata.IdCliente;
                     risposte.Add(risposta);
                 }
-                foreach (tabOrdiniFornitori ordine in ordini)
+                foreach (tabTestateOrdiniFornitore ordine in ordini)
                 {
-                    bool evaso = righe.Where(x => x.IdOrdine == ordine.IdOrdineFornitore).All(x => x.Residua - x.Evasa <= 0);
+                    bool evaso = righe.Where(x => x.IdOrdine == ordine.IdOrdine).All(x => x.Residua - x.Evasa <= 0);
                     Picking.Rilascia(ordine, evaso ? EnumStatoOrdine.Evaso : EnumStatoOrdine.Aperto);
                     if (evaso)
                     {
-                        risposte.FirstOrDefault(x => x.IdOrdini.Contains(ordine.IdOrdineFornitore))?.IdOrdiniEvasi.Add(ordine.IdOrdineFornitore);
+                        risposte.FirstOrDefault(x => x.IdOrdini.Contains(ordine.IdOrdine))?.IdOrdiniEvasi.Add(ordine.IdOrdine);
                     }
                 }
                 db.SaveChanges();
@@ -201,36 +223,36 @@ namespace VelroVel.Service
             using (var db = Contesto())
             {
                 Picking.Documento info = Picking.LeggiDocumento(Opzioni);
-                List<tabOrdiniFornitori> aperti = OrdiniAperti(db, new DTOSearchOrdineFornitore()).ToList();
+                List<tabTestateOrdiniFornitore> aperti = OrdiniAperti(db, new DTOSearchOrdineFornitore()).ToList();
                 return new DTOInfoDocumentiEvasioneOrdineFornitore
                 {
                     IdCausale = info.IdCausale,
                     Report = info.Report,
                     Stampante = info.Stampante,
                     NumeroCopie = info.NumeroCopie,
-                    Bollettari = Picking.Bollettari(info, aperti.Select(x => x.IdMagazzino)),
+                    Bollettari = Picking.Bollettari(info, aperti.Select(x => x.idMagazzino)),
                     OrdiniDaEvadere = aperti.Count,
-                    OrdiniInPicking = aperti.Count(x => x.Stato == (int)EnumStatoOrdine.InPicking),
+                    OrdiniInPicking = aperti.Count(x => x.idStatoOrdine == (int)EnumStatoOrdine.InPicking),
                 };
             }
         }
 
-        private static IQueryable<tabOrdiniFornitori> OrdiniAperti(VelroVelModelContext db, DTOSearchOrdineFornitore ricerca)
+        private static IQueryable<tabTestateOrdiniFornitore> OrdiniAperti(VelroVelModelContext db, DTOSearchOrdineFornitore ricerca)
         {
             int evaso = (int)EnumStatoOrdine.Evaso;
-            IQueryable<tabOrdiniFornitori> ordini = db.tabOrdiniFornitori.AsNoTracking()
-                .Where(o => o.Stato != evaso && db.tabOrdiniFornitoriDettaglio.Any(r => r.IdOrdineFornitore == o.IdOrdineFornitore && r.Quantita > r.QuantitaEvasa));
+            IQueryable<tabTestateOrdiniFornitore> ordini = db.tabTestateOrdiniFornitore.AsNoTracking()
+                .Where(o => o.idStatoOrdine != evaso && db.tabDettaglioOrdiniFornitore.Any(r => r.idOrdine == o.IdOrdine && r.Quantita > r.Arrivato));
             if (ricerca.IdFornitore.HasValue)
             {
                 ordini = ordini.Where(x => x.IdFornitore == ricerca.IdFornitore);
             }
             if (ricerca.IdMagazzino.HasValue)
             {
-                ordini = ordini.Where(x => x.IdMagazzino == ricerca.IdMagazzino);
+                ordini = ordini.Where(x => x.idMagazzino == ricerca.IdMagazzino);
             }
             if (ricerca.NumeroOrdine.HasValue)
             {
-                ordini = ordini.Where(x => x.NumeroOrdine == ricerca.NumeroOrdine);
+                ordini = ordini.Where(x => x.NumeroDocumento == ricerca.NumeroOrdine);
             }
             if (ricerca.DataConsegnaDa.HasValue)
             {
@@ -246,22 +268,22 @@ namespace VelroVel.Service
                 IQueryable<int> fornitori = db.tabClienti.Where(x => x.RagioneSociale1.ToLower().Contains(testo)).Select(x => x.IdCliente);
                 ordini = ordini.Where(x => fornitori.Contains(x.IdFornitore.Value));
             }
-            return ordini.OrderBy(x => x.DataConsegna).ThenBy(x => x.NumeroOrdine);
+            return ordini.OrderBy(x => x.DataConsegna).ThenBy(x => x.NumeroDocumento);
         }
 
-        private List<DTOOrdineFornitore> Completa(VelroVelModelContext db, List<tabOrdiniFornitori> ordini)
+        private List<DTOOrdineFornitore> Completa(VelroVelModelContext db, List<tabTestateOrdiniFornitore> ordini)
         {
-            List<int> id = ordini.Select(x => x.IdOrdineFornitore).ToList();
-            List<tabOrdiniFornitoriDettaglio> righe = db.tabOrdiniFornitoriDettaglio.AsNoTracking().Where(x => x.IdOrdineFornitore.HasValue && id.Contains(x.IdOrdineFornitore.Value)).ToList();
+            List<int> id = ordini.Select(x => x.IdOrdine).ToList();
+            List<tabDettaglioOrdiniFornitore> righe = db.tabDettaglioOrdiniFornitore.AsNoTracking().Where(x => x.idOrdine.HasValue && id.Contains(x.idOrdine.Value)).ToList();
             var risultato = new List<DTOOrdineFornitore>();
-            foreach (tabOrdiniFornitori ordine in ordini)
+            foreach (tabTestateOrdiniFornitore ordine in ordini)
             {
                 DTOOrdineFornitore dato = ToDTO(ordine);
                 dato.Fornitore = ordine.IdFornitore.HasValue ? db.tabClienti.Find(ordine.IdFornitore.Value)?.RagioneSociale1 : null;
-                foreach (tabOrdiniFornitoriDettaglio riga in righe.Where(x => x.IdOrdineFornitore == ordine.IdOrdineFornitore).OrderBy(x => x.IdOrdineFornitoreDettaglio))
+                foreach (tabDettaglioOrdiniFornitore riga in righe.Where(x => x.idOrdine == ordine.IdOrdine).OrderBy(x => x.idRiga))
                 {
-                    DTOOrdineFornitoreDettaglio dettaglio = DTOMapper.DTOCopia.Copia(riga, new DTOOrdineFornitoreDettaglio(), new Dictionary<string, string> { { nameof(riga.IdOrdineFornitoreDettaglio), nameof(DTOOrdineFornitoreDettaglio.Id) } });
-                    dettaglio.Codice = riga.IdArticolo.HasValue ? db.tabArticoli.Find(riga.IdArticolo.Value)?.CodiceArticolo : null;
+                    DTOOrdineFornitoreDettaglio dettaglio = DTOMapper.DTOCopia.Copia(riga, new DTOOrdineFornitoreDettaglio(), NomiRiga);
+                    dettaglio.Codice = riga.idArticolo.HasValue ? db.tabArticoli.Find(riga.idArticolo.Value)?.CodiceArticolo : null;
                     dato.Dettagli.Add(dettaglio);
                 }
                 risultato.Add(dato);
@@ -270,27 +292,27 @@ namespace VelroVel.Service
         }
 
         /// <summary>The orders, each in picking by the user (lock ownership).</summary>
-        private static List<tabOrdiniFornitori> OrdiniInPicking(VelroVelModelContext db, List<int> idOrdini, string utente)
+        private static List<tabTestateOrdiniFornitore> OrdiniInPicking(VelroVelModelContext db, List<int> idOrdini, string utente)
         {
-            return Picking.InPicking(idOrdini, utente, n => db.tabOrdiniFornitori.Find(n), "fornitore");
+            return Picking.InPicking(idOrdini, utente, n => db.tabTestateOrdiniFornitore.Find(n), "fornitore");
         }
 
         private void CambiaStatoPicking(List<int> idOrdini, EnumStatoOrdine stato)
         {
             using (var db = Contesto())
             {
-                Picking.FinePicking(idOrdini, stato, n => db.tabOrdiniFornitori.Find(n), "fornitore");
+                Picking.FinePicking(idOrdini, stato, n => db.tabTestateOrdiniFornitore.Find(n), "fornitore");
                 db.SaveChanges();
             }
         }
 
-        private static List<Picking.Riga> Righe(VelroVelModelContext db, List<tabOrdiniFornitori> ordini)
+        private static List<Picking.Riga> Righe(VelroVelModelContext db, List<tabTestateOrdiniFornitore> ordini)
         {
-            List<int> id = ordini.Select(x => x.IdOrdineFornitore).ToList();
-            return db.tabOrdiniFornitoriDettaglio.AsNoTracking()
-                .Where(x => x.IdOrdineFornitore.HasValue && id.Contains(x.IdOrdineFornitore.Value))
-                .OrderBy(x => x.IdOrdineFornitore).ThenBy(x => x.IdOrdineFornitoreDettaglio).ToList()
-                .Select(x => new Picking.Riga(x.IdOrdineFornitore.Value, x.IdOrdineFornitoreDettaglio, x.IdArticolo, x.Descrizione, x.Quantita, x.QuantitaEvasa, x.Prezzo)).ToList();
+            List<int> id = ordini.Select(x => x.IdOrdine).ToList();
+            return db.tabDettaglioOrdiniFornitore.AsNoTracking()
+                .Where(x => x.idOrdine.HasValue && id.Contains(x.idOrdine.Value))
+                .OrderBy(x => x.idOrdine).ThenBy(x => x.idRiga).ToList()
+                .Select(x => new Picking.Riga(x.idOrdine.Value, x.idRiga, x.idArticolo, x.DescrizioneArticolo, x.Quantita, x.Arrivato, x.Prezzo)).ToList();
         }
     }
 }

@@ -85,11 +85,11 @@ namespace VelroVel.Service
         /// <summary>The fields of a customer or supplier order that picking reads and sets.</summary>
         internal interface IOrdine
         {
-            int? NumeroOrdine { get; }
+            int? NumeroDocumento { get; }
 
-            int Stato { get; set; }
+            int idStatoOrdine { get; set; }
 
-            string UtenteLock { get; set; }
+            string Locked { get; set; }
 
             DateTime? DataLock { get; set; }
         }
@@ -121,19 +121,19 @@ namespace VelroVel.Service
             List<T> ordini = Ordini(idOrdini, trova, tipo);
             foreach (T ordine in ordini)
             {
-                if (ordine.Stato == (int)EnumStatoOrdine.Evaso)
+                if (ordine.idStatoOrdine == (int)EnumStatoOrdine.Evaso)
                 {
-                    throw new FwkException($"Ordine {ordine.NumeroOrdine} già evaso", -409);
+                    throw new FwkException($"Ordine {ordine.NumeroDocumento} già evaso", -409);
                 }
-                if (ordine.Stato == (int)EnumStatoOrdine.InPicking && ordine.UtenteLock != utente)
+                if (ordine.idStatoOrdine == (int)EnumStatoOrdine.InPicking && ordine.Locked != utente)
                 {
-                    throw new FwkException($"Ordine {ordine.NumeroOrdine} già in picking da {ordine.UtenteLock}", -409);
+                    throw new FwkException($"Ordine {ordine.NumeroDocumento} già in picking da {ordine.Locked}", -409);
                 }
             }
             foreach (T ordine in ordini)
             {
-                ordine.Stato = (int)EnumStatoOrdine.InPicking;
-                ordine.UtenteLock = utente;
+                ordine.idStatoOrdine = (int)EnumStatoOrdine.InPicking;
+                ordine.Locked = utente;
                 ordine.DataLock = DateTime.Now;
             }
             return ordini;
@@ -145,9 +145,9 @@ namespace VelroVel.Service
             List<T> ordini = Ordini(idOrdini, trova, tipo);
             foreach (T ordine in ordini)
             {
-                if (ordine.Stato != (int)EnumStatoOrdine.InPicking || ordine.UtenteLock != utente)
+                if (ordine.idStatoOrdine != (int)EnumStatoOrdine.InPicking || ordine.Locked != utente)
                 {
-                    throw new FwkException($"Ordine {ordine.NumeroOrdine} non in picking da {utente}", -409);
+                    throw new FwkException($"Ordine {ordine.NumeroDocumento} non in picking da {utente}", -409);
                 }
             }
             return ordini;
@@ -159,9 +159,9 @@ namespace VelroVel.Service
             List<T> ordini = Ordini(idOrdini, trova, tipo);
             foreach (T ordine in ordini)
             {
-                if (ordine.Stato != (int)EnumStatoOrdine.InPicking)
+                if (ordine.idStatoOrdine != (int)EnumStatoOrdine.InPicking)
                 {
-                    throw new FwkException($"Ordine {ordine.NumeroOrdine} non in picking", -409);
+                    throw new FwkException($"Ordine {ordine.NumeroDocumento} non in picking", -409);
                 }
             }
             ordini.ForEach(x => Rilascia(x, stato));
@@ -170,8 +170,8 @@ namespace VelroVel.Service
         /// <summary>The order leaves picking in the state given, released.</summary>
         internal static void Rilascia(IOrdine ordine, EnumStatoOrdine stato)
         {
-            ordine.Stato = (int)stato;
-            ordine.UtenteLock = null;
+            ordine.idStatoOrdine = (int)stato;
+            ordine.Locked = null;
             ordine.DataLock = null;
         }
 
@@ -365,8 +365,8 @@ namespace VelroVel.Service
                 Barcode = riga.Barcode,
                 Descrizione = riga.Descrizione,
                 Quantita = (double)riga.Evasa,
-                Prezzo = (double)riga.Prezzo,
-                Importo = (double)(riga.Evasa * riga.Prezzo),
+                PrezzoVenditaNettoIva = (double)riga.Prezzo,
+                Imponibile = (double)(riga.Evasa * riga.Prezzo),
             };
         }
 

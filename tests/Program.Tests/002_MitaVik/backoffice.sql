@@ -10,7 +10,7 @@ INSERT INTO tabMagazzini (IdMagazzino, Magazzino) VALUES (1, 'Centrale');
 INSERT INTO tabBollettari (ID, Bollettario, Descrizione, CodiceContabilita) VALUES (1, 'FA', 'Fatture', '01'), (2, 'SC', 'Scontrini', '02');
 INSERT INTO tabBollettarioMagazzinoCausale (ID, IdBollettario, IdMagazzino, IdCausale) VALUES (1, 1, 1, 1), (2, 2, 1, 2);
 INSERT INTO tabAliquoteIva (Codice, IdTipoAliquota, CodiceContabilita) VALUES ('22', 1, '022'), ('10', 1, '010'), ('04', 1, '004');
-INSERT INTO tabTipoPagamenti (IdTipoPagamento, Descrizione, CodiceContabilita) VALUES (1, 'Contanti', '0001'), (2, 'Bonifico', '0002');
+INSERT INTO tabTipoPagamenti (IdPagamento, DescrizionePagamento, CodiceContabilita) VALUES (1, 'Contanti', '0001'), (2, 'Bonifico', '0002');
 INSERT INTO tabConti (IdConto, Descrizione, CodiceContabilita) VALUES (1, 'Ricavi vendite', '5810001'), (2, 'Ricavi servizi', '5810002');
 INSERT INTO tabStati (Codice, Descrizione, CodiceISO, CodiceContabilita) VALUES ('IT', 'Italia', 'IT', '0001');
 INSERT INTO tabClienti (IdCliente, RagioneSociale1, Stato, PartitaIva, CodiceFiscale, PersonaFisica, Cliente) VALUES

@@ -59,12 +59,13 @@ namespace Program.Tests.WebServices
             }
         }
 
-        private void Esegui(string sql)
+        private void Esegui(string sql, object parametro = null)
         {
             using (var conn = SqlServerDb.Open(GlobalSettings.ConnStringBackoffice.ConnectionString))
             using (var cmd = conn.CreateCommand())
             {
                 cmd.CommandText = sql;
+                cmd.Parameters.AddWithValue("@p", parametro);
                 cmd.ExecuteNonQuery();
             }
         }
@@ -105,7 +106,7 @@ namespace Program.Tests.WebServices
             string cartella = Path.Combine(_data, "pietanze");
             Directory.CreateDirectory(cartella);
             File.WriteAllBytes(Path.Combine(cartella, "7.jpg"), new byte[] { 0xFF, 0xD8, 0xFF });
-            Esegui($"INSERT INTO tabImpostazioni (idImpostazione, descrizione, Valore) VALUES (1, 'PathImgPietanze', '{cartella}')");
+            Esegui("INSERT INTO tabImpostazioni (idImpostazione, descrizione, Valore) VALUES (1, 'PathImgPietanze', @p)", cartella);
 
             var risposta = Invia(HttpMethod.Get, "api/PietanzaImage?pietanzaId=7");
             Assert.Equal(HttpStatusCode.OK, risposta.StatusCode);

@@ -136,8 +136,8 @@ namespace Program.Tests.TalroLor
             Assert.Equal("Maglietta cotone", p.name.Single().Value);
             Assert.Equal(19.9m, p.price);
             Assert.Equal("8001234567890", p.ean13);
-            Assert.Equal(Remoto("categorie", 2), p.id_category_default);
-            Assert.Equal(Remoto("categorie", 1), new CategoryDal(_negozio.BaseUrl, Chiave).Get(Remoto("categorie", 2)).ParentId);
+            Assert.Equal(Remoto("sottocategorie", 1), p.id_category_default);
+            Assert.Equal(Remoto("categorie", 1), new CategoryDal(_negozio.BaseUrl, Chiave).Get(Remoto("sottocategorie", 1)).ParentId);
             Assert.Equal("Tessiture Rossi", new ManufacturerFactory(_negozio.BaseUrl, Chiave, string.Empty).Get(p.id_manufacturer.Value).name);
             var caratteristica = p.associations.product_features.Single();
             Assert.Equal("Cotone", new ProductFeatureValueFactory(_negozio.BaseUrl, Chiave, string.Empty).Get(caratteristica.id_feature_value).value.Single().Value);
@@ -145,7 +145,7 @@ namespace Program.Tests.TalroLor
             var combinazioni = new CombinationDal(_negozio.BaseUrl, Chiave).GetByProduct((int)p.id.Value);
             Assert.Equal(new[] { "8001234567906", "8001234567913" }, combinazioni.Select(c => c.Ean13).OrderBy(e => e));
             Assert.Equal(new[] { Remoto("OptionValue", 1), Remoto("OptionValue", 3) },
-                combinazioni.Single(c => c.Id == Remoto("Combinazione", 1)).Associations.OptionValues.Items.Select(v => v.Id).OrderBy(v => v));
+                combinazioni.Single(c => c.Id == Remoto("Combinazione", 2)).Associations.OptionValues.Items.Select(v => v.Id).OrderBy(v => v));
             var giacenze = Filtra(new StockAvailableFactory(_negozio.BaseUrl, Chiave, string.Empty), "id_product", p.id.Value);
             Assert.Equal(new[] { 12, 5, 7 }, giacenze.OrderBy(g => g.id).Select(g => g.quantity));
 
@@ -158,19 +158,19 @@ namespace Program.Tests.TalroLor
         }
 
         [Fact]
-        public void Categoria_CreataSottoIlPadreEPoiEliminata()
+        public void Categoria_ConLeSottocategorieEPoiEliminata()
         {
-            Assert.Null(Esegui(7, 1, "3", null));
+            Assert.Null(Esegui(7, 1, "1", null));
             var dal = new CategoryDal(_negozio.BaseUrl, Chiave);
-            int saldi = Remoto("categorie", 3);
-            Assert.Equal("Saldi", dal.Get(saldi).Name.Get(1));
-            Assert.Equal(Remoto("categorie", 1), dal.Get(saldi).ParentId);
-            Assert.Equal(2, dal.Get(Remoto("categorie", 1)).ParentId);
+            int abbigliamento = Remoto("categorie", 1);
+            Assert.Equal("Abbigliamento", dal.Get(abbigliamento).Name.Get(1));
+            Assert.Equal(2, dal.Get(abbigliamento).ParentId);
+            Assert.Equal(abbigliamento, dal.Get(Remoto("sottocategorie", 1)).ParentId);
 
-            Sql("delete from tabCategorie where idCategoria = 3");
-            Assert.Null(Esegui(7, 2, "3", null));
-            Assert.Null(dal.Get(saldi));
-            Assert.Empty(Sql("select * from tabWeb_AssociationKeys where Entity = 'categorie' and LocalKey = 3"));
+            Sql("delete from tabCategorie where idCategoria = 1");
+            Assert.Null(Esegui(7, 2, "1", null));
+            Assert.Null(dal.Get(abbigliamento));
+            Assert.Empty(Sql("select * from tabWeb_AssociationKeys where Entity = 'categorie' and LocalKey = 1"));
         }
 
         [Fact]
@@ -182,7 +182,7 @@ namespace Program.Tests.TalroLor
             var valori = Filtra(new ProductOptionValueFactory(_negozio.BaseUrl, Chiave, string.Empty), "id_attribute_group", gruppo.id.Value);
             Assert.Equal(new[] { "Rosso", "Blu" }, valori.OrderBy(v => v.id).Select(v => v.name.Single().Value));
 
-            Sql("update tabValoriVarianti set Descrizione = 'Rosso scuro' where idValoreVariante = 3");
+            Sql("update tabAnagraficaVarianti set descrizione = 'Rosso scuro' where ID = 3");
             Assert.Null(Esegui(11, 1, "3", null));
             Assert.Equal("Rosso scuro", new ProductOptionValueFactory(_negozio.BaseUrl, Chiave, string.Empty).Get(Remoto("OptionValue", 3)).name.Single().Value);
         }
@@ -266,13 +266,12 @@ namespace Program.Tests.TalroLor
         [Fact]
         public void Varianti_NonValide_IlProdottoNonVaNelNegozio()
         {
-            Sql("insert into tabArticoliVarianti (IdArticoloVariante, IdArticolo, Variante) values (3, 1, 'S Rosso bis'), (4, 1, 'Senza valori')");
-            Sql("insert into tabArticoliVariantiValori (IdArticoloVariante, idValoreVariante) values (3, 3), (3, 1)");
+            Sql("insert into tabBarcode (IdArticolo, Barcode, idVariante1, idVariante2) values (1, '8001234567920', 1, 3), (1, '8001234567937', 3, 4)");
 
             string errore = Esegui(1, 1, null, "1");
 
-            Assert.Contains("S Rosso bis, Senza valori", errore);
-            Assert.DoesNotContain("M Blu", errore);
+            Assert.Contains("8001234567920, 8001234567937", errore);
+            Assert.DoesNotContain("8001234567913", errore);
             Assert.Empty(Prodotti.GetByFilter(new Dictionary<string, string>(), null, null));
         }
 
@@ -315,7 +314,7 @@ namespace Program.Tests.TalroLor
             Assert.Equal(Remoto("ImmagineCopertinaProdotto", 1), Prodotti.Get(prodotto).id_default_image);
 
             Imposta("Rimuovi_immagini_e_resync", null);
-            Sql("delete from tabArticoliImmagini where Copertina = 0");
+            Sql("update tabArticoli set Immagine2 = NULL where IdArticolo = 1");
             Assert.Null(Esegui(1, 1, null, "1"));
             Assert.Equal(Remoto("ImmagineCopertinaProdotto", 1), immagini.GetProductImages(prodotto).Single().id);
         }

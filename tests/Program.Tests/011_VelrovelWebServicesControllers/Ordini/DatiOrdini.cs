@@ -33,7 +33,7 @@ namespace Program.Tests.WebServices.Ordini
             Esegui(@"
 INSERT INTO tabMagazzini (IdMagazzino, Magazzino) VALUES (1, 'Centrale');
 INSERT INTO tabClienti (IdCliente, RagioneSociale1, Cliente, Fornitore) VALUES (1, 'Rossi Srl', 1, 0), (2, 'Bianchi Spa', 1, 0), (3, 'Verdi Forniture', 0, 1);
-INSERT INTO tabDestinazioniClienti (IdDestinazione, IdCliente, Destinazione) VALUES (1, 1, 'Sede Milano'), (2, 1, 'Negozio Roma');
+INSERT INTO tabDestinazioni (idDestinazione, idCliente, Destinazione) VALUES (1, 1, 'Sede Milano'), (2, 1, 'Negozio Roma');
 INSERT INTO tabArticoli (IdArticolo, CodiceArticolo, Descrizione, PrezzoVenditaPredefinito, AliquotaIva, CodicePluBilancia) VALUES (1, 'A001', 'Pasta', 2.5, 10, NULL), (2, 'A002', 'Olio', 8, 22, NULL), (3, 'A003', 'Sale', 1, 10, '3');
 INSERT INTO tabBarcodePesoStruct (Descrizione, TipoBarcode, Prefisso) VALUES ('Peso', 0, '21');
 INSERT INTO tabBarcode (IdArticolo, Barcode, Quantita) VALUES (1, '8001', 1), (1, '8006', 6), (2, '8002', 1), (3, '8003', 1);
@@ -43,12 +43,12 @@ INSERT INTO tabImpostazioni (idImpostazione, descrizione, Valore) VALUES
  (1, 'EvasioneOrdiniClienti_IdCausale', '5'), (2, 'EvasioneOrdiniClienti_Report', @p0),
  (3, 'EvasioneOrdiniClienti_Stampante', 'Magazzino'), (4, 'EvasioneOrdiniClienti_NumeroCopie', '2'),
  (5, 'EvasioneOrdiniFornitori_IdCausale', '6'), (6, 'EvasioneOrdiniFornitori_Report', @p0);
-INSERT INTO tabOrdiniClienti (IdOrdineCliente, IdCliente, IdDestinazione, IdMagazzino, NumeroOrdine, DataConsegna, Stato) VALUES
+INSERT INTO tabTestateOrdiniCliente (IdOrdine, IdCliente, idDestinazione, idMagazzino, NumeroDocumento, DataConsegna, idStatoOrdine) VALUES
  (1, 1, 1, 1, 101, '2026-05-02', 0), (2, 1, 2, 1, 102, '2026-05-03', 0), (3, 2, NULL, 1, 103, '2026-05-04', 0), (4, 2, NULL, 1, 104, '2026-05-01', 4);
-INSERT INTO tabOrdiniClientiDettaglio (IdOrdineCliente, IdArticolo, Descrizione, Quantita, QuantitaEvasa, Prezzo) VALUES
+INSERT INTO tabDettaglioOrdiniCliente (idOrdine, idArticolo, DescrizioneArticolo, Quantita, Consegnato, Prezzo) VALUES
  (1, 1, 'Pasta', 10, 0, 2.5), (1, 2, 'Olio', 2, 0, 8), (2, 1, 'Pasta', 4, 0, 2.5), (3, 3, 'Sale', 5, 5, 1), (4, 2, 'Olio', 1, 0, 8);
-INSERT INTO tabOrdiniFornitori (IdOrdineFornitore, IdFornitore, IdMagazzino, NumeroOrdine, DataConsegna, Stato) VALUES (1, 3, 1, 201, '2026-05-02', 0), (2, 3, 1, 202, '2026-05-05', 0);
-INSERT INTO tabOrdiniFornitoriDettaglio (IdOrdineFornitore, IdArticolo, Descrizione, Quantita, QuantitaEvasa, Prezzo) VALUES
+INSERT INTO tabTestateOrdiniFornitore (IdOrdine, IdFornitore, idMagazzino, NumeroDocumento, DataConsegna, idStatoOrdine) VALUES (1, 3, 1, 201, '2026-05-02', 0), (2, 3, 1, 202, '2026-05-05', 0);
+INSERT INTO tabDettaglioOrdiniFornitore (idOrdine, idArticolo, DescrizioneArticolo, Quantita, Arrivato, Prezzo) VALUES
  (1, 1, 'Pasta', 12, 0, 1.5), (1, 3, 'Sale', 3, 0, 0.5), (2, 2, 'Olio', 6, 0, 5);", report);
         }
 

@@ -39,11 +39,11 @@ namespace Program.Tests.WebServices.Ordini
         public void Lock_ArticoliDaPrelevare_EUnOrdineDiUnAltroUtenteFermaTutto()
         {
             Assert.Equal(new[] { "A001", "A002" }, Blocca("mario", 1).Select(x => x.CodiceArticolo).OrderBy(x => x));
-            Assert.Equal("mario", Valore<string>("SELECT UtenteLock FROM tabOrdiniClienti WHERE IdOrdineCliente = 1"));
+            Assert.Equal("mario", Valore<string>("SELECT Locked FROM tabTestateOrdiniCliente WHERE IdOrdine = 1"));
 
             var e = Errore(Controller<OrdineClienteController>().LockOrdiniClientePicking(new DTOLockOrdineCliente { IdOrdiniCliente = new List<int> { 2, 1 }, Utente = "anna" }));
             Assert.Contains("mario", e.Message);
-            Assert.Null(Valore<string>("SELECT UtenteLock FROM tabOrdiniClienti WHERE IdOrdineCliente = 2"));
+            Assert.Null(Valore<string>("SELECT Locked FROM tabTestateOrdiniCliente WHERE IdOrdine = 2"));
             Errore(Controller<OrdineClienteController>().LockOrdiniClientePicking(new DTOLockOrdineCliente { IdOrdiniCliente = new List<int> { 4 }, Utente = "anna" }));
         }
 
@@ -54,9 +54,9 @@ namespace Program.Tests.WebServices.Ordini
             Blocca("mario", 1, 2);
             Assert.IsType<OkResult>(c.ConfermaOrdiniCliente(new List<int> { 1 }));
             Assert.IsType<OkResult>(c.SospendiOrdiniCliente(new List<int> { 2 }));
-            Assert.Equal(3, Valore<long>("SELECT Stato FROM tabOrdiniClienti WHERE IdOrdineCliente = 1"));
-            Assert.Equal(2, Valore<long>("SELECT Stato FROM tabOrdiniClienti WHERE IdOrdineCliente = 2"));
-            Assert.Equal(0, Valore<long>("SELECT COUNT(*) FROM tabOrdiniClienti WHERE UtenteLock IS NOT NULL"));
+            Assert.Equal(3, Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniCliente WHERE IdOrdine = 1"));
+            Assert.Equal(2, Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniCliente WHERE IdOrdine = 2"));
+            Assert.Equal(0, Valore<long>("SELECT COUNT(*) FROM tabTestateOrdiniCliente WHERE Locked IS NOT NULL"));
             Errore(c.SospendiOrdiniCliente(new List<int> { 1 }));
             Errore(c.ConfermaOrdiniCliente(new List<int>()));
         }
@@ -111,8 +111,8 @@ namespace Program.Tests.WebServices.Ordini
             Assert.Equal(new[] { 1 }, documenti[0].IdOrdiniEvasi);
             Assert.Empty(documenti[1].IdOrdiniEvasi);
             Assert.All(documenti, x => Assert.True(x.Stampato));
-            Assert.Equal(2, Valore<double>("SELECT QuantitaEvasa FROM tabOrdiniClientiDettaglio WHERE IdOrdineCliente = 2"));
-            Assert.Equal("4,0", Valore<long>("SELECT Stato FROM tabOrdiniClienti WHERE IdOrdineCliente = 1") + "," + Valore<long>("SELECT Stato FROM tabOrdiniClienti WHERE IdOrdineCliente = 2"));
+            Assert.Equal(2, Valore<double>("SELECT Consegnato FROM tabDettaglioOrdiniCliente WHERE idOrdine = 2"));
+            Assert.Equal("4,0", Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniCliente WHERE IdOrdine = 1") + "," + Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniCliente WHERE IdOrdine = 2"));
             Assert.Equal(2, Valore<double>("SELECT Quantita FROM tabDettaglioMagazzino WHERE IdTestata = " + documenti[1].IdDocumento));
 
             string[] stampe = Directory.GetFiles(Spool);
@@ -127,7 +127,7 @@ namespace Program.Tests.WebServices.Ordini
             var letti = new List<DTOBarcodePicking> { new DTOBarcodePicking { Barcode = "8001", Quantita = 1 }, new DTOBarcodePicking { Barcode = "9999", Quantita = 1 } };
             Errore(Controller<OrdineClienteController>().OrdineClienteEvasioneDaPickingConStampa(new DTOEvadiBarcodePicking { IdOrdini = { 1 }, BarcodePrelevati = letti, Utente = "mario" }));
             Assert.Equal(0, Valore<long>("SELECT COUNT(*) FROM tabTestateMagazzino"));
-            Assert.Equal("mario", Valore<string>("SELECT UtenteLock FROM tabOrdiniClienti WHERE IdOrdineCliente = 1"));
+            Assert.Equal("mario", Valore<string>("SELECT Locked FROM tabTestateOrdiniCliente WHERE IdOrdine = 1"));
             Assert.False(Directory.Exists(Spool));
         }
 
@@ -138,7 +138,7 @@ namespace Program.Tests.WebServices.Ordini
             var c = Controller<OrdineClienteDettaglioController>();
             var riga = Ok<DTOOrdineClienteDettaglio>(c.AggiungiDettaglioClienteDaPicking(new DTOAggiungiDettaglioClienteDaPicking { IdOrdineCliente = 1, Barcode = "8003", Quantita = 2, Utente = "mario" }));
             Assert.Equal(new object[] { 1, 3, "Sale", 2m, 1m }, new object[] { riga.IdOrdineCliente, riga.IdArticolo, riga.Descrizione, riga.Quantita, riga.Prezzo });
-            Assert.Equal(3, Valore<long>("SELECT COUNT(*) FROM tabOrdiniClientiDettaglio WHERE IdOrdineCliente = 1"));
+            Assert.Equal(3, Valore<long>("SELECT COUNT(*) FROM tabDettaglioOrdiniCliente WHERE idOrdine = 1"));
             Errore(c.AggiungiDettaglioClienteDaPicking(new DTOAggiungiDettaglioClienteDaPicking { IdOrdineCliente = 2, Barcode = "8003", Utente = "mario" }));
         }
     }

@@ -41,7 +41,7 @@ namespace Program.Tests.WebServices.Ordini
             r = Ok<DTOValidaBarcodePickingResponse>(c.ValidaBarcodePicking(new DTOValidaBarcodePicking { IdOrdini = { 1 }, Barcode = "2100003012505", Utente = "luca" }));
             Assert.Equal(new object[] { true, 3, 1.25m, 1.75m }, new object[] { r.Valido, r.IdArticolo, r.QuantitaPrelevata, r.QuantitaResidua });
             Assert.IsType<OkResult>(c.SospendiOrdiniFornitore(new List<int> { 1 }));
-            Assert.Equal(2, Valore<long>("SELECT Stato FROM tabOrdiniFornitori WHERE IdOrdineFornitore = 1"));
+            Assert.Equal(2, Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniFornitore WHERE IdOrdine = 1"));
         }
 
         [Fact]
@@ -55,8 +55,8 @@ namespace Program.Tests.WebServices.Ordini
             Assert.Equal(new object[] { "CAR", 1, 3, 18.5m }, new object[] { documento.Bollettario, documento.NumeroDocumento, documento.IdFornitore, documento.Totale });
             Assert.Empty(documento.IdOrdiniEvasi);
             Assert.Equal(1, Valore<long>("SELECT IdMagazzinoDestinazione FROM tabTestateMagazzino"));
-            Assert.Equal("0,0", Valore<long>("SELECT Stato FROM tabOrdiniFornitori WHERE IdOrdineFornitore = 1") + "," + Valore<long>("SELECT Stato FROM tabOrdiniFornitori WHERE IdOrdineFornitore = 2"));
-            Assert.Equal(2, Valore<double>("SELECT Quantita - QuantitaEvasa FROM tabOrdiniFornitoriDettaglio WHERE IdArticolo = 3"));
+            Assert.Equal("0,0", Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniFornitore WHERE IdOrdine = 1") + "," + Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniFornitore WHERE IdOrdine = 2"));
+            Assert.Equal(2, Valore<double>("SELECT Quantita - Arrivato FROM tabDettaglioOrdiniFornitore WHERE idArticolo = 3"));
             Assert.StartsWith("Ricevimento", Path.GetFileName(Assert.Single(Directory.GetFiles(Spool))));
         }
     }

@@ -47,7 +47,7 @@ INSERT INTO tabOffertePromozioni (IdOffertaPromozione, Descrizione, DataInizio, 
 INSERT INTO tabOffertePromozioniDettaglio (IdOffertaPromozione, IdArticolo, PrezzoPromo) VALUES (1, 2, NULL), (2, 2, 1), (3, 1, 1.8);
 INSERT INTO tabGiacenze (IdArticolo, IdMagazzino, Giacenza) VALUES (1, 1, 50), (2, 1, 7);
 INSERT INTO tabTestateMagazzino (IdTestata, IdCausale, IdMagazzinoPartenza, Locked) VALUES (1, 3, 1, NULL), (2, 3, 1, 'anna');
-INSERT INTO tabDettaglioMagazzino (IdDettaglio, IdTestata, IdArticolo, Quantita, Prezzo) VALUES (1, 1, 1, 10, 1);
+INSERT INTO tabDettaglioMagazzino (IdDettaglio, IdTestata, IdArticolo, Quantita, PrezzoVenditaNettoIva) VALUES (1, 1, 1, 10, 1);
 INSERT INTO tabLicenze (Modulo, Descrizione, NumeroPostazioni) VALUES ('Palmari', 'Terminali di magazzino', 5), ('Ristorazione', 'Comande', 2);
 INSERT INTO tabGruppi (IDGruppo, NomeGruppo) VALUES (1, 'Amministratori'), (2, 'Cassieri');
 INSERT INTO tabUtenti (IDUtente, Nome, Gruppo) VALUES (1, 'admin', 1), (2, 'anna', 2);

@@ -3,21 +3,21 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace VelroVel.Entities
 {
-    public class tabOrdiniFornitoriDettaglio
+    public class tabDettaglioOrdiniFornitore
     {
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int IdOrdineFornitoreDettaglio { get; set; }
+        public int idRiga { get; set; }
 
-        public int? IdOrdineFornitore { get; set; }
+        public int? idOrdine { get; set; }
 
-        public int? IdArticolo { get; set; }
+        public int? idArticolo { get; set; }
 
-        public string Descrizione { get; set; }
+        public string DescrizioneArticolo { get; set; }
 
         public decimal Quantita { get; set; }
 
-        public decimal QuantitaEvasa { get; set; }
+        public decimal Arrivato { get; set; }
 
         public decimal Prezzo { get; set; }
     }

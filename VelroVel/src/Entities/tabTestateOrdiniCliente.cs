@@ -5,29 +5,29 @@ using VelroVel.Service;
 
 namespace VelroVel.Entities
 {
-    public class tabOrdiniClienti : Picking.IOrdine
+    public class tabTestateOrdiniCliente : Picking.IOrdine
     {
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int IdOrdineCliente { get; set; }
+        public int IdOrdine { get; set; }
 
         public int? IdCliente { get; set; }
 
-        public int? IdDestinazione { get; set; }
+        public int? idDestinazione { get; set; }
 
-        public int? IdMagazzino { get; set; }
+        public int? idMagazzino { get; set; }
 
-        public int? NumeroOrdine { get; set; }
+        public int? NumeroDocumento { get; set; }
 
-        public DateTime? DataOrdine { get; set; }
+        public DateTime? Data { get; set; }
 
         public DateTime? DataConsegna { get; set; }
 
         public string Note { get; set; }
 
-        public int Stato { get; set; }
+        public int idStatoOrdine { get; set; }
 
-        public string UtenteLock { get; set; }
+        public string Locked { get; set; }
 
         public DateTime? DataLock { get; set; }
     }

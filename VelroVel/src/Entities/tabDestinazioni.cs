@@ -3,18 +3,18 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace VelroVel.Entities
 {
-    public class tabDestinazioniClienti
+    public class tabDestinazioni
     {
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int IdDestinazione { get; set; }
+        public int idDestinazione { get; set; }
 
-        public int? IdCliente { get; set; }
+        public int? idCliente { get; set; }
 
         public string Destinazione { get; set; }
 
         public string Indirizzo { get; set; }
 
-        public string Paese { get; set; }
+        public string Citta { get; set; }
     }
 }
