@@ -290,8 +290,9 @@ CREATE TABLE ComponentsVersions (
 -- == end issue 13 ==
 
 -- == issue 14: 011 retail services ==
--- Articles, their variants and barcodes; scale barcode structures (TipoBarcode 0 weight, 1 price,
--- 2 pieces; positions are 1-based) and the barcodes the handhelds acquire; stock, stock counts,
+-- Articles and their barcodes (a barcode's variants: idVariante1..3, values of tabAnagraficaVarianti in
+-- issue 20's section); scale barcode structures (TipoBarcode 0 weight, 1 price, 2 pieces; positions are
+-- 1-based) and the barcodes the handhelds acquire; stock, stock counts,
 -- warehouse movements (Locked: user holding the movement), price lists and prices, licences,
 -- user groups and permissions. Causali chain through IdCausaleCollegata.
 CREATE TABLE tabArticoli (
@@ -321,16 +322,9 @@ CREATE TABLE tabArticoli (
     Immagine5 TEXT
 );
 
-CREATE TABLE tabArticoliVarianti (
-    IdArticoloVariante INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdArticolo INTEGER,
-    Variante TEXT
-);
-
 CREATE TABLE tabBarcode (
     IdBarcode INTEGER PRIMARY KEY AUTOINCREMENT,
     IdArticolo INTEGER,
-    IdArticoloVariante INTEGER,
     Barcode TEXT,
     Quantita REAL NOT NULL DEFAULT 1,
     DataAgg DATETIME,
@@ -421,14 +415,21 @@ CREATE TABLE TabTipoListini (
     Valuta TEXT
 );
 
+-- Sale prices keyed as in the data model (list, article, variants 1..3: 0 none); Imponibile is the price
+-- net of VAT, PrezzoVendita the price with VAT. IdPrezzoVendita is the row id of the services' CRUD.
 CREATE TABLE tabPrezziVendita (
     IdPrezzoVendita INTEGER PRIMARY KEY AUTOINCREMENT,
-    IdListino INTEGER,
-    IdArticolo INTEGER,
-    Prezzo REAL NOT NULL DEFAULT 0,
-    Sconto1 REAL NOT NULL DEFAULT 0,
-    Sconto2 REAL NOT NULL DEFAULT 0,
-    PrezzoIvato BIT NOT NULL DEFAULT 1
+    IdListino INTEGER NOT NULL REFERENCES TabTipoListini (IdListino),
+    IdArticolo INTEGER NOT NULL,
+    idVariante1 INTEGER NOT NULL DEFAULT 0,
+    idVariante2 INTEGER NOT NULL DEFAULT 0,
+    idVariante3 INTEGER NOT NULL DEFAULT 0,
+    Imponibile REAL,
+    PrezzoVendita REAL,
+    Sconto1 REAL,
+    Sconto2 REAL,
+    Sconto3 REAL,
+    UNIQUE (IdListino, IdArticolo, idVariante1, idVariante2, idVariante3)
 );
 
 CREATE TABLE tabPrezziAcquisto (

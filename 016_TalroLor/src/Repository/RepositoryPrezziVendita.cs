@@ -33,7 +33,8 @@ namespace TalroLor.Repository
 
         public static List<PrezzoListino> GetPrezziArticolo(int idArticolo)
         {
-            return Db.Leggi(Program.ConnectionString, "select IdListino, Prezzo, Sconto1 from dbo.tabPrezziVendita where IdArticolo = @id and IdListino is not null order by IdListino",
+            return Db.Leggi(Program.ConnectionString, "select IdListino, coalesce(PrezzoVendita, Imponibile, 0) as Prezzo, coalesce(Sconto1, 0) as Sconto1 from dbo.tabPrezziVendita"
+                + " where IdArticolo = @id and idVariante1 = 0 and idVariante2 = 0 and idVariante3 = 0 order by IdListino",
                 r => new PrezzoListino { IdListino = Convert.ToInt32(r["IdListino"]), Prezzo = Convert.ToDecimal(r["Prezzo"]), Sconto = Convert.ToDecimal(r["Sconto1"]) },
                 "@id", idArticolo);
         }

@@ -8,8 +8,6 @@ namespace VelroVel.DTO
 
         public int? IdArticolo { get; set; }
 
-        public int? IdArticoloVariante { get; set; }
-
         public string Barcode { get; set; }
 
         public double Quantita { get; set; }
@@ -21,7 +19,14 @@ namespace VelroVel.DTO
 
         public string DescrizioneArticolo { get; set; }
 
-        /// <summary>The variant of the article; InsertWithArticoliVarianti creates it when the article has none of this name.</summary>
+        /// <summary>The barcode's variants (tabAnagraficaVarianti), null where it has none.</summary>
+        public int? IdVariante1 { get; set; }
+
+        public int? IdVariante2 { get; set; }
+
+        public int? IdVariante3 { get; set; }
+
+        /// <summary>Filled by the lookups: the descriptions of the barcode's variants.</summary>
         public string Variante { get; set; }
     }
 }

@@ -18,6 +18,13 @@ namespace VelroVel.DTO
 
         public string UM { get; set; }
 
+        public int? IdVariante1 { get; set; }
+
+        public int? IdVariante2 { get; set; }
+
+        public int? IdVariante3 { get; set; }
+
+        /// <summary>The descriptions of the barcode's variants.</summary>
         public string Variante { get; set; }
 
         public double? AliquotaIva { get; set; }

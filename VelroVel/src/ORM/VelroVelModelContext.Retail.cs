@@ -3,14 +3,14 @@ using System.Data.Entity;
 namespace VelroVel.ORM
 {
     /// <summary>
-    /// The sets of the shop's retail services: articles, barcodes and scale barcode structures,
+    /// The sets of the shop's retail services: articles, barcodes with their variants, scale barcode structures,
     /// reasons, customers and suppliers, stock, movements, prices, licences, users and permissions.
     /// </summary>
     public partial class VelroVelModelContext
     {
         public virtual DbSet<tabArticoli> tabArticoli { get; set; }
 
-        public virtual DbSet<tabArticoliVarianti> tabArticoliVarianti { get; set; }
+        public virtual DbSet<tabAnagraficaVarianti> tabAnagraficaVarianti { get; set; }
 
         public virtual DbSet<tabBarcode> tabBarcode { get; set; }
 

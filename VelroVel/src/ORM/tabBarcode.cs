@@ -12,12 +12,16 @@ namespace VelroVel.ORM
 
         public int? IdArticolo { get; set; }
 
-        public int? IdArticoloVariante { get; set; }
-
         public string Barcode { get; set; }
 
         public double Quantita { get; set; }
 
         public DateTime? DataAgg { get; set; }
+
+        public int? idVariante1 { get; set; }
+
+        public int? idVariante2 { get; set; }
+
+        public int? idVariante3 { get; set; }
     }
 }

@@ -12,7 +12,12 @@ namespace VelroVel.Service
     /// </summary>
     public class BarcodeService : BaseService<tabBarcode, DTOBarcode>
     {
-        public BarcodeService() : base(nameof(tabBarcode.IdBarcode), nameof(DTOBarcode.Id))
+        public BarcodeService() : base(nameof(tabBarcode.IdBarcode), nameof(DTOBarcode.Id), new Dictionary<string, string>
+        {
+            [nameof(tabBarcode.idVariante1)] = nameof(DTOBarcode.IdVariante1),
+            [nameof(tabBarcode.idVariante2)] = nameof(DTOBarcode.IdVariante2),
+            [nameof(tabBarcode.idVariante3)] = nameof(DTOBarcode.IdVariante3),
+        })
         {
         }
 
@@ -44,8 +49,8 @@ namespace VelroVel.Service
         }
 
         /// <summary>
-        /// Adds the barcode to its article; a Variante the article does not have yet is added to
-        /// the article's variants and the barcode points at it. Returns the barcode's id.
+        /// Adds the barcode to its article with its variants (IdVariante1..3, values of
+        /// tabAnagraficaVarianti). Returns the barcode's id.
         /// </summary>
         public int? InsertWithArticoliVarianti(DTOBarcode dato)
         {
@@ -63,29 +68,26 @@ namespace VelroVel.Service
                 {
                     throw new FwkException($"Articolo {dato.IdArticolo} non trovato", -404);
                 }
+                foreach (int idVariante in new[] { dato.IdVariante1, dato.IdVariante2, dato.IdVariante3 }.Where(x => x.HasValue).Select(x => x.Value))
+                {
+                    if (!db.tabAnagraficaVarianti.Any(x => x.ID == idVariante))
+                    {
+                        throw new FwkException($"Variante {idVariante} non trovata", -404);
+                    }
+                }
                 tabBarcode riga = ToEntity(dato, new tabBarcode());
                 if (riga.Quantita == 0)
                 {
                     riga.Quantita = 1;
                 }
                 riga.DataAgg = DateTime.Now;
-                if (!string.IsNullOrWhiteSpace(dato.Variante))
-                {
-                    tabArticoliVarianti variante = db.tabArticoliVarianti.FirstOrDefault(x => x.IdArticolo == dato.IdArticolo && x.Variante == dato.Variante);
-                    if (variante == null)
-                    {
-                        variante = db.tabArticoliVarianti.Add(new tabArticoliVarianti { IdArticolo = dato.IdArticolo, Variante = dato.Variante });
-                        db.SaveChanges();
-                    }
-                    riga.IdArticoloVariante = variante.IdArticoloVariante;
-                }
                 db.tabBarcode.Add(riga);
                 db.SaveChanges();
                 return riga.IdBarcode;
             }
         }
 
-        /// <summary>The barcode with its article's code and description and its variant; null when unknown.</summary>
+        /// <summary>The barcode with its article's code and description and its variants; null when unknown.</summary>
         public DTOBarcode GetByBarcodeLight(string barcode)
         {
             using (var db = Contesto())
@@ -94,9 +96,7 @@ namespace VelroVel.Service
                             where b.Barcode == barcode
                             join a in db.tabArticoli on b.IdArticolo equals a.IdArticolo into articoli
                             from a in articoli.DefaultIfEmpty()
-                            join v in db.tabArticoliVarianti on b.IdArticoloVariante equals v.IdArticoloVariante into varianti
-                            from v in varianti.DefaultIfEmpty()
-                            select new { b, a.CodiceArticolo, a.Descrizione, v.Variante }).FirstOrDefault();
+                            select new { b, a.CodiceArticolo, a.Descrizione }).FirstOrDefault();
                 if (riga == null)
                 {
                     return null;
@@ -104,7 +104,8 @@ namespace VelroVel.Service
                 DTOBarcode dto = ToDTO(riga.b);
                 dto.CodiceArticolo = riga.CodiceArticolo;
                 dto.DescrizioneArticolo = riga.Descrizione;
-                dto.Variante = riga.Variante;
+                int?[] varianti = { dto.IdVariante1, dto.IdVariante2, dto.IdVariante3 };
+                dto.Variante = Descrizioni(db, new[] { varianti })(varianti);
                 return dto;
             }
         }
@@ -123,7 +124,7 @@ namespace VelroVel.Service
                 {
                     righe = righe.Skip(Math.Max(page.Value - 1, 0) * takeCount.Value).Take(takeCount.Value);
                 }
-                risultato.Items = righe.ToList();
+                risultato.Items = ConVarianti(db, righe.ToList());
                 return risultato;
             }
         }
@@ -142,7 +143,7 @@ namespace VelroVel.Service
         {
             using (var db = Contesto())
             {
-                return Flat(db, null).FirstOrDefault(x => x.Barcode == barcode);
+                return ConVarianti(db, Flat(db, null).Where(x => x.Barcode == barcode).Take(1).ToList()).FirstOrDefault();
             }
         }
 
@@ -150,9 +151,7 @@ namespace VelroVel.Service
         {
             var righe = from b in db.tabBarcode
                         join a in db.tabArticoli on b.IdArticolo equals a.IdArticolo
-                        join v in db.tabArticoliVarianti on b.IdArticoloVariante equals v.IdArticoloVariante into varianti
-                        from v in varianti.DefaultIfEmpty()
-                        select new { b, a, v.Variante };
+                        select new { b, a };
             if (dataUltimoAggiornamento.HasValue)
             {
                 DateTime data = dataUltimoAggiornamento.Value;
@@ -167,11 +166,37 @@ namespace VelroVel.Service
                 CodiceArticolo = x.a.CodiceArticolo,
                 Descrizione = x.a.Descrizione,
                 UM = x.a.UM,
-                Variante = x.Variante,
+                IdVariante1 = x.b.idVariante1,
+                IdVariante2 = x.b.idVariante2,
+                IdVariante3 = x.b.idVariante3,
                 AliquotaIva = x.a.AliquotaIva,
                 PrezzoVendita = x.a.PrezzoVenditaPredefinito,
                 DataAgg = x.b.DataAgg > x.a.DataAgg || x.a.DataAgg == null ? x.b.DataAgg : x.a.DataAgg,
             });
+        }
+    
+        /// <summary>Fills each row's Variante with the descriptions of its variants.</summary>
+        private static List<DTOBarcodeArticoloFlat> ConVarianti(VelroVelModelContext db, List<DTOBarcodeArticoloFlat> righe)
+        {
+            Func<DTOBarcodeArticoloFlat, int?[]> varianti = x => new[] { x.IdVariante1, x.IdVariante2, x.IdVariante3 };
+            Func<int?[], string> descrizioni = Descrizioni(db, righe.Select(varianti));
+            righe.ForEach(x => x.Variante = descrizioni(varianti(x)));
+            return righe;
+        }
+
+        /// <summary>
+        /// Reads the variants (tabAnagraficaVarianti) the id sets name and answers, for one set, their
+        /// descriptions separated by ", " (null for a set with none).
+        /// </summary>
+        private static Func<int?[], string> Descrizioni(VelroVelModelContext db, IEnumerable<int?[]> insiemi)
+        {
+            List<int> ids = insiemi.SelectMany(x => x).Where(x => x.HasValue).Select(x => x.Value).Distinct().ToList();
+            Dictionary<int, string> descrizioni = db.tabAnagraficaVarianti.Where(v => ids.Contains(v.ID)).ToDictionary(v => v.ID, v => v.descrizione);
+            return insieme =>
+            {
+                List<string> nomi = insieme.Where(id => id.HasValue && descrizioni.ContainsKey(id.Value)).Select(id => descrizioni[id.Value]).ToList();
+                return nomi.Count == 0 ? null : string.Join(", ", nomi);
+            };
         }
     }
 }

@@ -50,12 +50,13 @@ namespace VelroVel.Service
         internal static DTOImporto PrezzoListino(VelroVelModelContext db, tabArticoli articolo, int? idListino)
         {
             var importo = new DTOImporto { Quantita = 1, AliquotaIva = (decimal)(articolo.AliquotaIva ?? 0), PrezzoIvato = true };
-            tabPrezziVendita prezzo = idListino == null ? null : db.tabPrezziVendita.FirstOrDefault(x => x.IdArticolo == articolo.IdArticolo && x.IdListino == idListino);
+            tabPrezziVendita prezzo = idListino == null ? null : PrezzoArticolo(db, idListino.Value, articolo.IdArticolo);
             if (prezzo != null)
             {
                 importo.Prezzo = (decimal)prezzo.Prezzo;
-                importo.Sconto1 = (decimal)prezzo.Sconto1;
-                importo.Sconto2 = (decimal)prezzo.Sconto2;
+                importo.Sconto1 = (decimal)(prezzo.Sconto1 ?? 0);
+                importo.Sconto2 = (decimal)(prezzo.Sconto2 ?? 0);
+                importo.Sconto3 = (decimal)(prezzo.Sconto3 ?? 0);
                 importo.PrezzoIvato = prezzo.PrezzoIvato;
             }
             else
@@ -63,6 +64,36 @@ namespace VelroVel.Service
                 importo.Prezzo = (decimal)(articolo.PrezzoVenditaPredefinito ?? 0);
             }
             return importo;
+        }
+
+        /// <summary>The price row of the article itself (no variant) in the list, or null.</summary>
+        internal static tabPrezziVendita PrezzoArticolo(VelroVelModelContext db, int idListino, int idArticolo)
+        {
+            return db.tabPrezziVendita.FirstOrDefault(x => x.IdListino == idListino && x.IdArticolo == idArticolo
+                                                           && x.idVariante1 == 0 && x.idVariante2 == 0 && x.idVariante3 == 0);
+        }
+
+        /// <summary>The DTO's price is stored as the price with VAT or net of VAT, as its PrezzoIvato says.</summary>
+        public override int? Insert(DTOPrezzoVenditaRetail dato)
+        {
+            using (var db = Contesto())
+            {
+                tabPrezziVendita prezzo = ToEntity(dato, new tabPrezziVendita());
+                prezzo.ImpostaPrezzo(dato.Prezzo, dato.PrezzoIvato);
+                db.tabPrezziVendita.Add(prezzo);
+                db.SaveChanges();
+                return prezzo.IdPrezzoVendita;
+            }
+        }
+
+        public override void Update(DTOPrezzoVenditaRetail dato)
+        {
+            using (var db = Contesto())
+            {
+                tabPrezziVendita prezzo = db.tabPrezziVendita.Find(dato.Id) ?? throw new FwkException($"{nameof(tabPrezziVendita)} {dato.Id} non trovato", -404);
+                ToEntity(dato, prezzo).ImpostaPrezzo(dato.Prezzo, dato.PrezzoIvato);
+                db.SaveChanges();
+            }
         }
 
         private static void ApplicaPromozione(VelroVelModelContext db, int idArticolo, DTOImporto importo)

@@ -33,11 +33,11 @@ namespace VelroVel.Service
                 foreach (var candidato in candidati)
                 {
                     int idListino = candidato.Listino.IdListino;
-                    tabPrezziVendita prezzo = db.tabPrezziVendita.FirstOrDefault(p => p.IdListino == idListino && p.IdArticolo == articolo.IdArticolo);
+                    tabPrezziVendita prezzo = PrezzoVenditaRetailService.PrezzoArticolo(db, idListino, articolo.IdArticolo);
                     if (prezzo != null)
                     {
                         return RegolaPrezzo.Crea(candidato.Regola, candidato.Listino.NomeListino, idListino, prezzo.IdPrezzoVendita,
-                            prezzo.Prezzo, prezzo.Sconto1, prezzo.Sconto2, 0, prezzo.PrezzoIvato);
+                            prezzo.Prezzo, prezzo.Sconto1 ?? 0, prezzo.Sconto2 ?? 0, prezzo.Sconto3 ?? 0, prezzo.PrezzoIvato);
                     }
                 }
                 return RegolaPrezzo.Crea("PrezzoArticolo", articolo.Descrizione, null, null, articolo.PrezzoVenditaPredefinito ?? 0, 0, 0, 0, true);

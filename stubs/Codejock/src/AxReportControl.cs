@@ -52,9 +52,10 @@ namespace AxXtremeReportControl
                     RowDblClick?.Invoke(this, new _DReportControlEvents_RowDblClickEvent(riga, Elemento(riga, e.ColumnIndex)));
                 }
             };
-            griglia.CellContentClick += (s, e) =>
+            // Only the left button ticks (Mono raises CellContentClick for the right one too).
+            griglia.CellMouseClick += (s, e) =>
             {
-                if (e.RowIndex < 0)
+                if (e.RowIndex < 0 || e.Button != MouseButtons.Left)
                     return;
                 var riga = Rows[e.RowIndex];
                 ReportRecordItem item = Elemento(riga, e.ColumnIndex);

@@ -27,16 +27,10 @@ namespace AxXtremeSkinFramework
             Size = Size.Empty;
         }
 
-        /// <summary>Skin file and scheme (.ini) last loaded; empty texts remove the skin.</summary>
-        public string Skin { get; private set; } = "";
-
-        public string Schema { get; private set; } = "";
-
+        /// <summary>The scheme (.ini) gives the face colour; empty texts remove the skin.</summary>
         public void LoadSkin(string skinFile, string iniFile)
         {
-            Skin = skinFile ?? "";
-            Schema = iniFile ?? "";
-            string nome = Path.GetFileNameWithoutExtension(Schema).ToLowerInvariant();
+            string nome = Path.GetFileNameWithoutExtension(iniFile ?? "").ToLowerInvariant();
             faccia = nome == "normalblue" ? Color.FromArgb(191, 219, 255)
                 : nome == "normalblack" ? Color.FromArgb(83, 83, 83)
                 : nome == "normalsilver" ? Color.FromArgb(208, 212, 221)

@@ -118,7 +118,7 @@ namespace XtremeReportControl
         public ReportRecordItemConstraints Constraints { get; } = new ReportRecordItemConstraints();
 
         /// <summary>Buttons the cell editor shows: "Combo", "Expand".</summary>
-        public List<string> Pulsanti { get; } = new List<string>();
+        private readonly List<string> Pulsanti = new List<string>();
 
         public void AddComboButton()
         {
@@ -377,7 +377,7 @@ namespace XtremeReportControl
     /// <summary>The icons the grid's items refer to by number.</summary>
     public class ImageManagerIcons
     {
-        public Dictionary<int, Image> Icone { get; } = new Dictionary<int, Image>();
+        private readonly Dictionary<int, Image> Icone = new Dictionary<int, Image>();
 
         public void AddIcon(Image icona, int id)
         {

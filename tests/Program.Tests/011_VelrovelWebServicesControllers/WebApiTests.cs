@@ -136,7 +136,7 @@ namespace Program.Tests.WebServices
         {
             Esegui(@"INSERT INTO tabArticoli (IdArticolo, Descrizione, PrezzoVenditaPredefinito) VALUES (1, 'Pasta', 2), (2, 'Olio', 9);
                      INSERT INTO TabTipoListini (IdListino, NomeListino, predefinito, DataInizioVal, DataFineVal) VALUES (1, 'Base', 1, NULL, NULL), (2, 'Rivenditori', 0, '2026-01-01', '2026-06-30');
-                     INSERT INTO tabPrezziVendita (IdListino, IdArticolo, Prezzo, Sconto1, Sconto2, PrezzoIvato) VALUES (1, 1, 2.5, 0, 0, 1), (2, 1, 2.2, 10, 0, 1);
+                     INSERT INTO tabPrezziVendita (IdListino, IdArticolo, PrezzoVendita, Sconto1, Sconto2) VALUES (1, 1, 2.5, 0, 0), (2, 1, 2.2, 10, 0);
                      INSERT INTO tabClienti (IdCliente, RagioneSociale1, IdListino, Cliente, Fornitore, Contatto) VALUES (1, 'Bar Roma', 2, 1, 0, 0);");
 
             JObject cliente = Json(Invia(HttpMethod.Post, "api/GetRegolaPrezzoVendita", "{\"IdArticolo\":1,\"IdCliente\":1,\"Data\":\"2026-03-01\"}"));

@@ -14,7 +14,7 @@ INSERT INTO tabGiacenze (IdArticolo, Barcode, IdMagazzino, Giacenza) VALUES (1, 
 INSERT INTO tabDatiUlteriori_DefinizioneDati (id, DescrizioneCampo) VALUES (1, 'Materiale');
 INSERT INTO tabDatiUlteriori_Dati (idRiferimento, idDefinizioneDatoUlteriore, ValoreText) VALUES (1, 1, 'Cotone');
 INSERT INTO TabTipoListini (IdListino, NomeListino) VALUES (1, 'Rivenditori');
-INSERT INTO tabPrezziVendita (IdListino, IdArticolo, Prezzo, Sconto1) VALUES (1, 1, 15.0, 10);
+INSERT INTO tabPrezziVendita (IdListino, IdArticolo, PrezzoVendita, Sconto1) VALUES (1, 1, 15.0, 10);
 INSERT INTO tabClienti (IdCliente, RagioneSociale1, RagioneSociale2, Email, PartitaIva, IdListino, Cliente) VALUES (1, 'Mario', 'Rossi', 'mario@example.com', '01234567890', 1, 1), (2, 'Anna', 'Bianchi', 'anna@example.com', NULL, NULL, 1);
 INSERT INTO tabDestinazioni (idDestinazione, idCliente, Destinazione, RagioneSociale, Indirizzo, CAP, Citta, Telefono, WebUserName) VALUES
   (1, 1, 'Casa', NULL, 'Via Roma 1', '00100', 'Roma', '061234', 'casa@rossi.example'),

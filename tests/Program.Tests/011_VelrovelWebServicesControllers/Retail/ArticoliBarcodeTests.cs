@@ -64,13 +64,14 @@ namespace Program.Tests.WebServices.Retail
         public void Barcode_InserimentoConVarianti_EBarcodeGiaPresenteRifiutato()
         {
             var c = Controller<BarcodeController>();
-            int? rosso = Contenuto<int?>(c.InsertWithArticoliVarianti(new DTOBarcode { IdArticolo = 2, Barcode = "8020", Variante = "1 litro" }));
-            int? altro = Contenuto<int?>(c.InsertWithArticoliVarianti(new DTOBarcode { IdArticolo = 2, Barcode = "8021", Variante = "1 litro" }));
+            int? litro = Contenuto<int?>(c.InsertWithArticoliVarianti(new DTOBarcode { IdArticolo = 2, Barcode = "8020", IdVariante1 = 1, IdVariante2 = 4 }));
             var service = new BarcodeService();
-            Assert.Equal(service.GetById(rosso.Value).IdArticoloVariante, service.GetById(altro.Value).IdArticoloVariante);
-            Assert.Equal("1 litro", service.GetByBarcodeLight("8021").Variante);
-            Assert.Equal(1.0, service.GetById(rosso.Value).Quantita);
+            Assert.Equal("1 litro, Latta", service.GetByBarcodeLight("8020").Variante);
+            Assert.Equal("1 litro, Latta", Contenuto<DTOBarcodeArticoloFlat>(c.GetBarcodeArticoloFlatByBarcode("8020")).Variante);
+            Assert.Equal(1.0, service.GetById(litro.Value).Quantita);
 
+            Assert.IsType<FwkException>(Errore(c.InsertWithArticoliVarianti(new DTOBarcode { IdArticolo = 2, Barcode = "8021", IdVariante1 = 9 })));
+            Assert.False(service.IsBarcodeExist("8021"));
             Assert.IsType<FwkException>(Errore(c.InsertWithArticoliVarianti(new DTOBarcode { IdArticolo = 1, Barcode = "8001" })));
             Assert.IsType<FwkException>(Errore(c.InsertWithArticoliVarianti(new DTOBarcode { IdArticolo = 99, Barcode = "8030" })));
         }

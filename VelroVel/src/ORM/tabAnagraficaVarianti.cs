@@ -3,14 +3,14 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace VelroVel.ORM
 {
-    public class tabArticoliVarianti
+    public class tabAnagraficaVarianti
     {
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        public int IdArticoloVariante { get; set; }
+        public int ID { get; set; }
 
-        public int? IdArticolo { get; set; }
+        public int? idGruppo { get; set; }
 
-        public string Variante { get; set; }
+        public string descrizione { get; set; }
     }
 }
