@@ -27,39 +27,31 @@ namespace AxXtremeReportControl
         }
     }
 
-    public class _DReportControlEvents_RowDblClickEvent
+    /// <summary>The row and the item an event of the grid is about.</summary>
+    public class _DReportControlEvents_RowEvent
     {
         public ReportRow row;
         public ReportRecordItem item;
 
-        public _DReportControlEvents_RowDblClickEvent(ReportRow row, ReportRecordItem item)
+        public _DReportControlEvents_RowEvent(ReportRow row, ReportRecordItem item)
         {
             this.row = row;
             this.item = item;
         }
     }
 
-    public class _DReportControlEvents_RowRClickEvent
+    public class _DReportControlEvents_RowDblClickEvent : _DReportControlEvents_RowEvent
     {
-        public ReportRow row;
-        public ReportRecordItem item;
-
-        public _DReportControlEvents_RowRClickEvent(ReportRow row, ReportRecordItem item)
-        {
-            this.row = row;
-            this.item = item;
-        }
+        public _DReportControlEvents_RowDblClickEvent(ReportRow row, ReportRecordItem item) : base(row, item) { }
     }
 
-    public class _DReportControlEvents_ItemCheckEvent
+    public class _DReportControlEvents_RowRClickEvent : _DReportControlEvents_RowEvent
     {
-        public ReportRow row;
-        public ReportRecordItem item;
+        public _DReportControlEvents_RowRClickEvent(ReportRow row, ReportRecordItem item) : base(row, item) { }
+    }
 
-        public _DReportControlEvents_ItemCheckEvent(ReportRow row, ReportRecordItem item)
-        {
-            this.row = row;
-            this.item = item;
-        }
+    public class _DReportControlEvents_ItemCheckEvent : _DReportControlEvents_RowEvent
+    {
+        public _DReportControlEvents_ItemCheckEvent(ReportRow row, ReportRecordItem item) : base(row, item) { }
     }
 }

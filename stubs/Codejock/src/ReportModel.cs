@@ -68,7 +68,6 @@ namespace XtremeReportControl
 
         public XTPColumnAlignment HeaderAlignment
         {
-            get { return XTPColumnAlignment.xtpAlignmentCenter; }
             set { Colonna.HeaderCell.Style.Alignment = Allineamento(value); }
         }
 

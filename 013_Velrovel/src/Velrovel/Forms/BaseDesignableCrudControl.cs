@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -6,7 +5,7 @@ namespace Velrovel.Forms
 {
     /// <summary>
     /// The concrete frame of the CRUD controls (what the designer shows for BaseCrudControl): a group
-    /// holding the New, Update and Delete buttons, each shown as its property says.
+    /// holding the New, Update and Delete buttons.
     /// </summary>
     public class BaseDesignableCrudControl : UserControl
     {
@@ -20,20 +19,12 @@ namespace Velrovel.Forms
             InitializeComponent();
         }
 
-        [Browsable(true), Category("VelroVel"), DefaultValue(true)]
-        public bool NuovoVisibile { get; set; } = true;
-
-        [Browsable(true), Category("VelroVel"), DefaultValue(true)]
-        public bool AggiornaVisibile { get; set; } = true;
-
-        [Browsable(true), Category("VelroVel"), DefaultValue(true)]
-        public bool EliminaVisibile { get; set; } = true;
-
+        /// <summary>Shows the New, Update and Delete buttons.</summary>
         protected void SetBtnVisibility()
         {
-            btnNuovo.Visible = NuovoVisibile;
-            btnAggiorna.Visible = AggiornaVisibile;
-            btnElimina.Visible = EliminaVisibile;
+            btnNuovo.Visible = true;
+            btnAggiorna.Visible = true;
+            btnElimina.Visible = true;
         }
 
         private void InitializeComponent()

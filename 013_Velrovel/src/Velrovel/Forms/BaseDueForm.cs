@@ -44,14 +44,6 @@ namespace Velrovel.Forms
             set { lblCaption.Text = value; }
         }
 
-        [Browsable(true)]
-        [Category("VelroVel")]
-        public string Descrizione
-        {
-            get { return lblDescrizione.Text; }
-            set { lblDescrizione.Text = value; }
-        }
-
         /// <summary>
         /// The keys pressed in the control and in the controls it holds reach the form's PreviewKeyDown.
         /// </summary>
