@@ -286,12 +286,9 @@ CREATE TABLE ComponentsVersions (
     Version TEXT
 );
 
--- == issue 13: 011 web service frame ==
--- == end issue 13 ==
-
--- == issue 14: 011 retail services ==
+-- == 011 web service: retail ==
 -- Articles and their barcodes (a barcode's variants: idVariante1..3, values of tabAnagraficaVarianti in
--- issue 20's section); scale barcode structures (TipoBarcode 0 weight, 1 price, 2 pieces; positions are
+-- the shop sync's section); scale barcode structures (TipoBarcode 0 weight, 1 price, 2 pieces; positions are
 -- 1-based) and the barcodes the handhelds acquire; stock, stock counts,
 -- warehouse movements (Locked: user holding the movement), price lists and prices, licences,
 -- user groups and permissions. Causali chain through IdCausaleCollegata.
@@ -463,12 +460,11 @@ CREATE TABLE tabPermessi (
     CodiceOperazione INTEGER,
     Abilita BIT
 );
--- == end issue 14 ==
 
--- == issue 15: 011 order picking and parcels ==
+-- == 011 web service: order picking and parcels ==
 -- Customer and supplier orders picked by the handhelds (idStatoOrdine: 0 open, 1 in picking, locked
 -- by the user in Locked; 2 suspended, 3 confirmed, 4 fulfilled; Consegnato/Arrivato: the quantity
--- fulfilled) and parcels; their destinations are tabDestinazioni's (issue 20). Fulfilment writes
+-- fulfilled) and parcels; their destinations are tabDestinazioni's (shop sync's section). Fulfilment writes
 -- warehouse movements (tabTestateMagazzino/tabDettaglioMagazzino, NumeroOrdine/RigaOrdine: the order row).
 CREATE TABLE tabTestateOrdiniCliente (
     IdOrdine INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -537,9 +533,8 @@ CREATE TABLE tabColliDettaglio (
     Quantita REAL NOT NULL DEFAULT 0,
     Prezzo REAL NOT NULL DEFAULT 0
 );
--- == end issue 15 ==
 
--- == issue 16: 011 restaurant services ==
+-- == 011 web service: restaurant ==
 -- 011 restaurant (waiters' tablets): rooms, tables and their states, order lines, bills, bookings
 -- and the menu (dishes: PIZ_tabpietanze above).
 CREATE TABLE PIZ_tabSale (
@@ -688,9 +683,8 @@ CREATE TABLE PIZ_tabVarianti (
     IdCategoria INTEGER,
     IdCategoriaVariazione INTEGER
 );
--- == end issue 16 ==
 
--- == issue 17: 002 MitaVik ==
+-- == 002 MitaVik: till and back-office services ==
 -- Receipt books and their warehouse + reason links; accounting codes of payments and accounts (the
 -- export checks them); promotions (back office, copied to the till); the till's receipt rows.
 CREATE TABLE tabBollettari (
@@ -750,12 +744,8 @@ CREATE TABLE tabDettaglioScontrini (
     ScontoPromo REAL NOT NULL DEFAULT 0,
     idPromoAttivata INTEGER
 );
--- == end issue 17 ==
 
--- == issue 18: 013 Velrovel forms ==
--- == end issue 18 ==
-
--- == issue 20: 016 TalroLor ==
+-- == 016 TalroLor: shop sync ==
 -- Shop sync: the update queue (idTipoDato 1 article, 5 extra data, 7 category, 10 option group,
 -- 11 option value, 12 customer, 13 destination; idTipoOperazione 1 upsert, 2 delete, 3 stock), the
 -- local->shop id keys, and what the shop gets: categories with their sub-categories, manufacturers,
@@ -856,4 +846,3 @@ CREATE TABLE tabArticoliCorrelati (
     IdArticoloCorrelato INTEGER
 );
 
--- == end issue 20 ==
