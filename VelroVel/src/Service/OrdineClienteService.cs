@@ -201,7 +201,7 @@ namespace VelroVel.Service
                 Picking.Alloca(db, dto.BarcodePrelevati, righe);
                 Picking.Documento info = Picking.LeggiDocumento(Opzioni);
                 var risposte = new List<DTOEvadiBarcodePickingResponse>();
-                foreach (var gruppo in ordini.GroupBy(x => new { x.IdCliente, IdDestinazione = x.idDestinazione }))
+                foreach (var gruppo in ordini.GroupBy(x => new { x.IdCliente, IdDestinazione = x.idDestinazione, x.idMagazzino }))
                 {
                     List<int> idGruppo = gruppo.Select(x => x.IdOrdine).ToList();
                     List<Picking.Riga> evase = righe.Where(x => idGruppo.Contains(x.IdOrdine) && x.Evasa > 0).ToList();
@@ -209,7 +209,7 @@ namespace VelroVel.Service
                     {
                         continue;
                     }
-                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.First().idMagazzino, true, dto.Utente);
+                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.Key.idMagazzino, true, dto.Utente);
                     testata.IdCliente = gruppo.Key.IdCliente;
                     testata.IdDestinazione = gruppo.Key.IdDestinazione;
                     db.SaveChanges();

@@ -178,7 +178,7 @@ namespace VelroVel.Service
                 Picking.Alloca(db, dto.BarcodePrelevati, righe);
                 Picking.Documento info = Picking.LeggiDocumento(Opzioni);
                 var risposte = new List<DTOEvadiBarcodePickingResponse>();
-                foreach (var gruppo in ordini.GroupBy(x => x.IdFornitore))
+                foreach (var gruppo in ordini.GroupBy(x => new { x.IdFornitore, x.idMagazzino }))
                 {
                     List<int> idGruppo = gruppo.Select(x => x.IdOrdine).ToList();
                     List<Picking.Riga> evase = righe.Where(x => idGruppo.Contains(x.IdOrdine) && x.Evasa > 0).ToList();
@@ -186,8 +186,8 @@ namespace VelroVel.Service
                     {
                         continue;
                     }
-                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.First().idMagazzino, false, dto.Utente);
-                    testata.IdCliente = gruppo.Key;
+                    tabTestateMagazzino testata = Picking.NuovoMovimento(db, info, gruppo.Key.idMagazzino, false, dto.Utente);
+                    testata.IdCliente = gruppo.Key.IdFornitore;
                     db.SaveChanges();
                     foreach (Picking.Riga riga in evase)
                     {

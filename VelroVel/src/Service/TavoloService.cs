@@ -66,7 +66,8 @@ namespace VelroVel.Service
 
         /// <summary>
         /// Separates a joined table from its group, or all the tables joined to the given one;
-        /// each goes back to occupied or free after its own lines. Returns the tables touched.
+        /// each goes back to occupied or free after its own lines, and so does the main table once no
+        /// table is joined to it. Returns the tables touched.
         /// </summary>
         public List<DTOTavolo> SeparaTavoli(int idTavoloDaSeparare, int idUtente)
         {
@@ -99,6 +100,14 @@ namespace VelroVel.Service
                     CambiaStato(separato, haRighe ? StatoOccupato : StatoLibero);
                 }
                 db.SaveChanges();
+                int idPrincipale = principale.IdTavolo;
+                if (!db.PIZ_tabTavoli.Any(x => x.IdTavoloUnito == idPrincipale)
+                    && !db.PIZ_tabComande.Any(r => r.IdTavolo == idPrincipale && !r.Eliminato && r.IdContoPDA == null))
+                {
+                    principale.TurnoCorrente = 0;
+                    CambiaStato(principale, StatoLibero);
+                    db.SaveChanges();
+                }
                 return daSeparare.Append(principale).Distinct().Select(ToDTO).ToList();
             }
         }

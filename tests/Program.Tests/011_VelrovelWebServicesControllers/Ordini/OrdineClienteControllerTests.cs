@@ -102,11 +102,20 @@ namespace Program.Tests.WebServices.Ordini
             Assert.Equal(5, info.IdCausale);
             Assert.Equal(new[] { "DDT" }, info.Bollettari);
             Assert.Equal(2, info.OrdiniInPicking);
+            // Order 5 goes to order 1's customer and destination from another warehouse, with its own book.
+            Esegui(@"INSERT INTO tabMagazzini (IdMagazzino, Magazzino) VALUES (2, 'Nord');
+INSERT INTO tabBollettari (ID, Bollettario) VALUES (3, 'DDN');
+INSERT INTO tabBollettarioMagazzinoCausale (IdBollettario, IdMagazzino, IdCausale) VALUES (3, 2, 5);
+INSERT INTO tabTestateOrdiniCliente (IdOrdine, IdCliente, idDestinazione, idMagazzino, NumeroDocumento, DataConsegna, idStatoOrdine) VALUES (5, 1, 1, 2, 105, '2026-05-02', 0);
+INSERT INTO tabDettaglioOrdiniCliente (idOrdine, idArticolo, DescrizioneArticolo, Quantita, Consegnato, Prezzo) VALUES (5, 3, 'Sale', 2, 0, 1);");
+            Blocca("mario", 5);
 
-            var letti = new List<DTOBarcodePicking> { new DTOBarcodePicking { Barcode = "8006", Quantita = 2 }, new DTOBarcodePicking { Barcode = "8002", Quantita = 2 } };
-            var documenti = Ok<List<DTOEvadiBarcodePickingResponse>>(c.OrdineClienteEvasioneDaPickingConStampa(new DTOEvadiBarcodePicking { IdOrdini = { 1, 2 }, BarcodePrelevati = letti, Utente = "mario" }));
+            var letti = new List<DTOBarcodePicking> { new DTOBarcodePicking { Barcode = "8006", Quantita = 2 }, new DTOBarcodePicking { Barcode = "8002", Quantita = 2 }, new DTOBarcodePicking { Barcode = "8003", Quantita = 2 } };
+            var documenti = Ok<List<DTOEvadiBarcodePickingResponse>>(c.OrdineClienteEvasioneDaPickingConStampa(new DTOEvadiBarcodePicking { IdOrdini = { 1, 2, 5 }, BarcodePrelevati = letti, Utente = "mario" }));
 
-            Assert.Equal(new int?[] { 1, 2 }, documenti.Select(x => x.NumeroDocumento));
+            Assert.Equal(new[] { "DDT 1", "DDT 2", "DDN 1" }, documenti.Select(x => x.Bollettario + " " + x.NumeroDocumento));
+            Assert.Equal(new[] { 5 }, documenti[2].IdOrdiniEvasi);
+            Assert.Equal(2, Valore<long>("SELECT IdMagazzinoPartenza FROM tabTestateMagazzino WHERE IdTestata = " + documenti[2].IdDocumento));
             Assert.Equal(41m, documenti[0].Totale);
             Assert.Equal(new[] { 1 }, documenti[0].IdOrdiniEvasi);
             Assert.Empty(documenti[1].IdOrdiniEvasi);
@@ -116,7 +125,7 @@ namespace Program.Tests.WebServices.Ordini
             Assert.Equal(2, Valore<double>("SELECT Quantita FROM tabDettaglioMagazzino WHERE IdTestata = " + documenti[1].IdDocumento));
 
             string[] stampe = Directory.GetFiles(Spool);
-            Assert.Equal(2, stampe.Length);
+            Assert.Equal(3, stampe.Length);
             Assert.Contains(stampe, f => File.ReadAllText(f).Contains("IdTestata} = " + documenti[1].IdDocumento) && File.ReadAllText(f).Contains("Magazzino - copy 2 of 2"));
         }
 

@@ -50,14 +50,21 @@ namespace Program.Tests.WebServices.Ordini
             Blocca("luca", 1, 2);
             var c = Controller<OrdineFornitoreController>();
             Assert.Equal(new[] { "CAR" }, Ok<DTOInfoDocumentiEvasioneOrdineFornitore>(c.GetInfoDocumentiPerEvasione()).Bollettari);
-            var letti = new List<DTOBarcodePicking> { new DTOBarcodePicking { Barcode = "8006", Quantita = 2 }, new DTOBarcodePicking { Barcode = "8003", Quantita = 1 } };
-            var documento = Assert.Single(Ok<List<DTOEvadiBarcodePickingResponse>>(c.OrdineFornitoreEvasioneDaPickingConStampa(new DTOEvadiBarcodePicking { IdOrdini = { 1, 2 }, BarcodePrelevati = letti, Utente = "luca", Stampante = "Ricevimento" })));
-            Assert.Equal(new object[] { "CAR", 1, 3, 18.5m }, new object[] { documento.Bollettario, documento.NumeroDocumento, documento.IdFornitore, documento.Totale });
-            Assert.Empty(documento.IdOrdiniEvasi);
-            Assert.Equal(1, Valore<long>("SELECT IdMagazzinoDestinazione FROM tabTestateMagazzino"));
+            // Order 2 of the same supplier arrives at another warehouse, with its own book.
+            Esegui(@"INSERT INTO tabMagazzini (IdMagazzino, Magazzino) VALUES (2, 'Nord');
+INSERT INTO tabBollettari (ID, Bollettario) VALUES (3, 'CAN');
+INSERT INTO tabBollettarioMagazzinoCausale (IdBollettario, IdMagazzino, IdCausale) VALUES (3, 2, 6);
+UPDATE tabTestateOrdiniFornitore SET idMagazzino = 2 WHERE IdOrdine = 2;");
+            var letti = new List<DTOBarcodePicking> { new DTOBarcodePicking { Barcode = "8006", Quantita = 2 }, new DTOBarcodePicking { Barcode = "8003", Quantita = 1 }, new DTOBarcodePicking { Barcode = "8002", Quantita = 1 } };
+            var documenti = Ok<List<DTOEvadiBarcodePickingResponse>>(c.OrdineFornitoreEvasioneDaPickingConStampa(new DTOEvadiBarcodePicking { IdOrdini = { 1, 2 }, BarcodePrelevati = letti, Utente = "luca", Stampante = "Ricevimento" }));
+            Assert.Equal(2, documenti.Count);
+            Assert.Equal(new object[] { "CAR", 1, 3, 18.5m }, new object[] { documenti[0].Bollettario, documenti[0].NumeroDocumento, documenti[0].IdFornitore, documenti[0].Totale });
+            Assert.Equal(new object[] { "CAN", 1, 3, 5m }, new object[] { documenti[1].Bollettario, documenti[1].NumeroDocumento, documenti[1].IdFornitore, documenti[1].Totale });
+            Assert.All(documenti, x => Assert.Empty(x.IdOrdiniEvasi));
+            Assert.Equal("1,2", Valore<long>("SELECT IdMagazzinoDestinazione FROM tabTestateMagazzino WHERE IdTestata = " + documenti[0].IdDocumento) + "," + Valore<long>("SELECT IdMagazzinoDestinazione FROM tabTestateMagazzino WHERE IdTestata = " + documenti[1].IdDocumento));
             Assert.Equal("0,0", Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniFornitore WHERE IdOrdine = 1") + "," + Valore<long>("SELECT idStatoOrdine FROM tabTestateOrdiniFornitore WHERE IdOrdine = 2"));
             Assert.Equal(2, Valore<double>("SELECT Quantita - Arrivato FROM tabDettaglioOrdiniFornitore WHERE idArticolo = 3"));
-            Assert.StartsWith("Ricevimento", Path.GetFileName(Assert.Single(Directory.GetFiles(Spool))));
+            Assert.All(Directory.GetFiles(Spool), f => Assert.StartsWith("Ricevimento", Path.GetFileName(f)));
         }
     }
 }

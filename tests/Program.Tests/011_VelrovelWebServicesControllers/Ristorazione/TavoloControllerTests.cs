@@ -66,6 +66,12 @@ namespace Program.Tests.WebServices
             Assert.Equal(31.5, ComandaDi(T1).Totale);
             Assert.NotEqual(ComandaDi(T1).Id, ComandaDi(T2).Id);
             Assert.Contains("non è unito", Errore(controller.PostSeparaTavolo(1, T2)));
+
+            // A table with lines joined to a free one: separated, the main table is free again.
+            Ok<List<DTOTavolo>>(controller.PostUnisciTavolo(1, T2, T3));
+            Assert.Equal(2, Tavolo(T3).IdTipoStatoTavolo);
+            Ok<List<DTOTavolo>>(controller.PostSeparaTavolo(1, T2));
+            Assert.Equal(new[] { 2, 1 }, new[] { Tavolo(T2).IdTipoStatoTavolo, Tavolo(T3).IdTipoStatoTavolo });
         }
 
         [Fact]
