@@ -3,8 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Linq;
 using log4net;
 using log4net.Config;
+using TalroLor.BusinessLogic;
+using TalroLor.Entities;
+using TalroLor.Repository;
 
 namespace TalroLor
 {
@@ -52,7 +56,17 @@ namespace TalroLor
         {
             XmlConfigurator.Configure();
             CaricaImpostazioni();
+            return Sincronizza();
+        }
+
+        /// <summary>
+        /// I dati correlati (dati ulteriori, varianti, categorie) resi presenti nel negozio, poi la coda, poi
+        /// gli articoli correlati degli articoli inviati; 0 se nessuna richiesta è finita in errore.
+        /// </summary>
+        public static int Sincronizza()
+        {
             logger.Info("INIZIO sincronizzazione con " + Host);
+            new SincronizzatoreDatiCorrelati().AccertaPresenzaDiTuttiDatiCorrelati();
             int errori = 0;
             List<tabWeb_Aggiornamenti> coda = LeggiCoda();
             foreach (tabWeb_Aggiornamenti riga in coda)
@@ -61,6 +75,15 @@ namespace TalroLor
                 {
                     errori++;
                 }
+            }
+            try
+            {
+                new SincronizzatoreArticoliCorrelati().Sincronizza(ArticoliSincronizzati(coda));
+            }
+            catch (Exception ex)
+            {
+                logger.Error("Articoli correlati in errore", ex);
+                errori++;
             }
             string esito = string.Format("FINE: {0} richieste, {1} in errore, {2} sincronizzazioni, {3} immagini caricate, {4} eliminate",
                 coda.Count, errori, Sincronizzazioni, ImmaginiCaricate, ImmaginiEliminate);
@@ -94,6 +117,22 @@ namespace TalroLor
         private static bool Vero(string valore)
         {
             return valore != null && Convert.ToBoolean(valore);
+        }
+
+        /// <summary>Gli articoli inseriti o modificati dalle richieste processate, con il loro ID nel negozio.</summary>
+        private static List<AssociationKey> ArticoliSincronizzati(List<tabWeb_Aggiornamenti> coda)
+        {
+            var assKey = new AssociationKeyRepository(ConnectionString);
+            var chiavi = new List<AssociationKey>();
+            foreach (int locale in coda.Where(r => r.Processato == true && r.idTipoDato == 1 && r.idTipoOperazione == 1).Select(r => int.Parse(r.Codice2)).Distinct())
+            {
+                int? remoto = assKey.GetRemoteIdBy(locale, "articoli");
+                if (remoto.HasValue)
+                {
+                    chiavi.Add(new AssociationKey { LocalKey = locale, RemoteKey = remoto.Value, Entity = "articoli" });
+                }
+            }
+            return chiavi;
         }
 
         /// <summary>Le richieste non processate e non in errore, nell'ordine in cui sono state accodate.</summary>

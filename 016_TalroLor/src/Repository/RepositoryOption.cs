@@ -29,10 +29,15 @@ namespace TalroLor.Repository
             this.traceOperation = traceOperation;
         }
 
-        /// <summary>Tutti i gruppi di varianti.</summary>
+        /// <summary>Tutti i gruppi di varianti, ciascuno con i suoi valori.</summary>
         public void ensureWebOption()
         {
-            repositoryGruppi.GetAll().ForEach(g => ensureWebOption(g.localId, g));
+            var valori = new RepositoryOptionValue(Program.ConnectionString, Program.Host, Program.APIKey, aggiornaEsistenti, traceOperation);
+            repositoryGruppi.GetAll().ForEach(g =>
+            {
+                ensureWebOption(g.localId, g);
+                valori.ensureWebOptionValueForOptionGroup(g.localId);
+            });
         }
 
         /// <summary>I gruppi usati dalle varianti dell'articolo.</summary>

@@ -158,6 +158,24 @@ namespace Program.Tests.TalroLor
         }
 
         [Fact]
+        public void Sincronizza_DatiCorrelatiPrimaDellaCodaEArticoliCorrelatiDopo()
+        {
+            Sql(@"insert into tabDatiUlteriori_DefinizioneDati (id, DescrizioneCampo) values (2, 'Stagione');
+insert into tabAnagraficaGruppiVarianti (ID, descrizione) values (3, 'Fantasia');
+insert into tabAnagraficaVarianti (ID, idGruppo, descrizione) values (5, 3, 'Righe');
+insert into tabArticoliCorrelati (IdArticolo, IdArticoloCorrelato) values (2, 1), (2, 3);
+insert into tabWeb_Aggiornamenti (idTipoDato, idTipoOperazione, Codice2) values (1, 1, '1'), (1, 1, '2'), (1, 1, '3')");
+            Assert.Equal(0, global::TalroLor.Program.Sincronizza());
+
+            Assert.Equal("Stagione", new ProductFeatureFactory(_negozio.BaseUrl, Chiave, string.Empty).Get(Remoto("DatoAggiuntivo", 2)).name.Single().Value);
+            Assert.Equal("Fantasia", new ProductOptionFactory(_negozio.BaseUrl, Chiave, string.Empty).Get(Remoto("Option", 3)).name.Single().Value);
+            Assert.Equal((long?)Remoto("Option", 3), new ProductOptionValueFactory(_negozio.BaseUrl, Chiave, string.Empty).Get(Remoto("OptionValue", 5)).id_attribute_group);
+            Assert.Equal("Saldi", new CategoryDal(_negozio.BaseUrl, Chiave).Get(Remoto("categorie", 2)).Name.Get(1));
+            Assert.Equal(new long[] { Remoto("articoli", 1), Remoto("articoli", 3) },
+                Prodotti.Get(Remoto("articoli", 2)).associations.accessories.Select(a => a.id).OrderBy(id => id));
+        }
+
+        [Fact]
         public void Categoria_ConLeSottocategorieEPoiEliminata()
         {
             Assert.Null(Esegui(7, 1, "1", null));
