@@ -8,7 +8,7 @@ namespace Velrovel.Forms.ExtendedControls
 {
     /// <summary>
     /// The customer search panel: one field per criterion of DTORicercaCliente (code, names, VAT
-    /// number, address, phone, mail, fidelity card, kinds of profile) and the button that raises
+    /// number, address, phone, mail, kinds of profile) and the button that raises
     /// AvviaRicerca with them.
     /// </summary>
     public class RicercaCliente : UserControl
@@ -16,8 +16,8 @@ namespace Velrovel.Forms.ExtendedControls
         private DTORicercaCliente _dto = new DTORicercaCliente();
         private readonly TableLayoutPanel tabella;
         private readonly TextBox txtCodice, txtRagioneSociale1, txtRagioneSociale2, txtPartitaIVA, txtIndirizzo, txtCAP,
-            txtProvincia, txtNazione, txtTelefono, txtMail, txtFidelity;
-        private readonly CheckBox chkClienti, chkFornitori, chkContatti, chkProfiliAttivi;
+            txtProvincia, txtNazione, txtTelefono, txtMail;
+        private readonly CheckBox chkClienti, chkFornitori, chkContatti;
         private readonly DueButton btnCerca;
 
         public event delAvviaRicerca AvviaRicerca;
@@ -37,11 +37,9 @@ namespace Velrovel.Forms.ExtendedControls
             txtNazione = Campo("Nazione");
             txtTelefono = Campo("Telefono");
             txtMail = Campo("E-mail");
-            txtFidelity = Campo("Fidelity");
             chkClienti = Spunta("Clienti", 0);
             chkFornitori = Spunta("Fornitori", 1);
             chkContatti = Spunta("Contatti", 0);
-            chkProfiliAttivi = Spunta("Profili attivi", 1);
             btnCerca = new DueButton { Caption = "Cerca", Icon = Due_FrmExtend.iconeDue.icoDue_AvviaRicerca, Dock = DockStyle.Bottom, Height = 26, Name = "btnCerca" };
             btnCerca.Click += (sender, e) => AvviaRicerca?.Invoke(DTO);
             Controls.Add(tabella);
@@ -87,11 +85,9 @@ namespace Velrovel.Forms.ExtendedControls
                 _dto.Nazione = Testo(txtNazione);
                 _dto.Telefono = Testo(txtTelefono);
                 _dto.Mail = Testo(txtMail);
-                _dto.CodiceFidelity = Testo(txtFidelity);
                 _dto.IsCliente = chkClienti.Checked;
                 _dto.IsFornitore = chkFornitori.Checked;
                 _dto.IsContatto = chkContatti.Checked;
-                _dto.isRicercaInProfiliAttivi = chkProfiliAttivi.Checked;
                 return _dto;
             }
             set
@@ -107,11 +103,9 @@ namespace Velrovel.Forms.ExtendedControls
                 txtNazione.Text = _dto.Nazione ?? "";
                 txtTelefono.Text = _dto.Telefono ?? "";
                 txtMail.Text = _dto.Mail ?? "";
-                txtFidelity.Text = _dto.CodiceFidelity ?? "";
                 chkClienti.Checked = _dto.IsCliente;
                 chkFornitori.Checked = _dto.IsFornitore;
                 chkContatti.Checked = _dto.IsContatto;
-                chkProfiliAttivi.Checked = _dto.isRicercaInProfiliAttivi;
             }
         }
 

@@ -143,9 +143,15 @@ namespace Velrovel.Forms.ExtendedControls.Bollettario
             // -1 stands for no selection and matches no stored link.
             int idMag = (cbbMagazzino.SelectedItem as DTOMagazzino)?.Id ?? -1;
             int idCau = (cbbCausale.SelectedItem as DTOComboCausale)?.idCausale ?? -1;
-            cbbBollettario.SelectedItem = Bollettario
+            var bollettario = Bollettario
                 .GetByCondition(y => y.tabBollettarioMagazzinoCausale.Any(x => x.IdMagazzino == idMag && x.IdCausale == idCau))
                 .FirstOrDefault();
+            cbbBollettario.SelectedItem = bollettario;
+            if (bollettario == null)
+            {
+                // Mono moves a data-bound combo cleared from any item but the first to the first: cleared again from there.
+                cbbBollettario.SelectedIndex = -1;
+            }
         }
 
         private void CbbMagazzino_SelectedIndexChanged(object sender, EventArgs e)
