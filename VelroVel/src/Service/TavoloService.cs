@@ -66,8 +66,8 @@ namespace VelroVel.Service
 
         /// <summary>
         /// Separates a joined table from its group, or all the tables joined to the given one;
-        /// each goes back to occupied or free after its own lines, and so does the main table once no
-        /// table is joined to it. Returns the tables touched.
+        /// each goes back to occupied or free after its own lines, and the main table to free once no
+        /// table is joined to it and it has no open lines. Returns the tables touched.
         /// </summary>
         public List<DTOTavolo> SeparaTavoli(int idTavoloDaSeparare, int idUtente)
         {
