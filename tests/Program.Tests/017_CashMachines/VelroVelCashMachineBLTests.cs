@@ -11,7 +11,7 @@ namespace CashMachines.Tests
     /// The till's calls through VelroVelCashMachineBL, on the simulated machines (stubs/CashDro,
     /// CashGuard, IlRendiresto: the customer pays in banknotes, the float gives the change).
     /// </summary>
-    [Collection("CashMachines")]
+    [Collection("Database")]
     public class VelroVelCashMachineBLTests : IDisposable
     {
         private static int _porta = 100;
