@@ -463,7 +463,7 @@ namespace showReport90
                     Interaction.MsgBox("Operazione di Accesso ai Dati non valida.", MsgBoxStyle.Critical, "Visualizzatore Report");
                     // This also goes through the Dispose override and so ends the application.
                     base.Dispose();
-                    return retValue;
+                    return false;
                 }
 
                 //
