@@ -53,13 +53,11 @@ namespace MitaVik
             GlobalSettings.InizializzaLegacy(puntoCassa_RecuperaDistintabase, giacenzaPerCodice, printAliquotavenditaProdotti, prefissoAliquotaIvaVendita,postfissoAliquotaIvaVendita, bollettarioForzato);
             GlobalSettings.ConnStringBackoffice = _connStringBackOffice;
             GlobalSettings.ConnStringPuntoCassa = _connStringPos;
-            OptionManager = new OptionManagerService();
-
             lock (_lockObject)
             {
                 bcProcessorService = null;       // resetta il servizio pre-processor.
                 promoService = null;             // resetta il set di servizi per le promozioni
-                OptionManager = null;            // resetta il servizio di gestione parametri
+                OptionManager = new OptionManagerService();            // resetta il servizio di gestione parametri
 
             }
 
