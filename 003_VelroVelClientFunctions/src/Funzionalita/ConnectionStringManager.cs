@@ -30,11 +30,11 @@ namespace VelroVel.ClientFunctions.Funzionalita
             connessioneBackOffice.Password = dueSecurit.decripta(registro.GetKeyValue("Options", "password", "<M]hgcD>VBec_MyWyyS"));
             connessioneBackOffice.UserName = registro.GetKeyValue("Options", "username", "");
             connessioneBackOffice.DatabaseName = registro.GetKeyValue("Options", "AziendaPredefinitaPuntoCassa", "");
-            if (connessioneBackOffice.ServerName.Length > 3)
+            if (connessioneBackOffice.ServerName.Length > 3 && connessioneBackOffice.DatabaseName.Length >= 3)
             {
-                // When the back-office server name is longer than 3 characters, the point-of-sale
-                // server name is rebuilt, e.g. database "DB_NEGOZIO" with idCassa "2" gives
-                // "POS_NEGOZIO_2".
+                // When the back-office server name is longer than 3 characters and the database name
+                // has at least 3, the point-of-sale server name is rebuilt, e.g. database "DB_NEGOZIO"
+                // with idCassa "2" gives "POS_NEGOZIO_2".
                 connessionePCassa.ServerName = "POS_" + connessioneBackOffice.DatabaseName.Substring(3) + "_" + registro.GetKeyValue("Options", "idCassa", "0");
             }
 

@@ -62,6 +62,16 @@ namespace Program.Tests.ClientFunctions
         }
 
         [Fact]
+        public void ConnectionStringManager_NoDefaultCompany_KeepsThePosServer()
+        {
+            using (var o = Opzioni())
+            {
+                o.Imposta("AziendaPredefinitaPuntoCassa", "");
+                Assert.Equal("POS_VECCHIO", new ConnectionStringManager().connessionePCassa.ServerName);
+            }
+        }
+
+        [Fact]
         public void InizializzaVelroVelService_BadIntegerOption_ThrowsFormatException()
         {
             using (var o = Opzioni())
