@@ -52,6 +52,7 @@ namespace BrineRo
         [XmlElement]
         private string Nome;//OBBLIGATORIO se presente Cognome senza l’elemento Denominazione
         private const int nomeLimitMax = 60;
+        [XmlElement("Nome")]
         public string nome
         {
             get
@@ -80,6 +81,7 @@ namespace BrineRo
         [XmlElement]
         private string Cognome;//OBBLIGATORIO se presente Nome senza l’elemento Denominazione
         private const int cognomeLimitMax = 60;
+        [XmlElement("Cognome")]
         public string cognome
         {
             get
