@@ -10,9 +10,9 @@ namespace BrineRo
     class XmlSign
     {
         /// <summary>
-        /// Opens the RSA key in the named CSP container, which is created if absent, and saves the
-        /// file back with its whitespace. Any error is logged and returns false instead of
-        /// throwing.
+        /// Opens the RSA key in the named CSP container, which is created if absent, signs the
+        /// document and saves the file back with its whitespace. Any error is logged and returns
+        /// false instead of throwing.
         /// </summary>
         public static bool FirmaXml(string pathFile, string rsaKeyTmp)
         {
@@ -28,6 +28,7 @@ namespace BrineRo
                 // Must be set before Load so that Save writes the original whitespace back.
                 doc.PreserveWhitespace = true;
                 doc.Load(pathFile);
+                SignXml(doc, key);
                 doc.Save(pathFile);
                 save_Log.saveEndLog();
                 return true;

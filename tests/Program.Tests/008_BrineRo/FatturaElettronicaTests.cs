@@ -127,6 +127,18 @@ namespace Program.Tests.BrineRo
         }
 
         [Fact]
+        public void EsportaFilesFatture_ConChiave_FileFirmato()
+        {
+            Popola(Connessione, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "008_BrineRo", "fatture.sql")));
+            string uscita = Path.Combine(_cartella, "out");
+
+            Assert.True(new global::fatturaPA.FatturaElettronica().EsportaFilesFatture(Connessione, "1", uscita, "due-008-firma"));
+
+            var firma = XDocument.Load(uscita + "\\IT01234567897_00045.xml").Root.Element("{http://www.w3.org/2000/09/xmldsig#}Signature");
+            Assert.NotEmpty(firma.Element("{http://www.w3.org/2000/09/xmldsig#}SignatureValue").Value);
+        }
+
+        [Fact]
         public void EsportaFilesFatture_FatturaSconosciuta_FalseELog()
         {
             Popola(Connessione, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "008_BrineRo", "fatture.sql")));
