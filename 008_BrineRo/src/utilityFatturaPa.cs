@@ -65,7 +65,7 @@ namespace BrineRo
             string val = "";
             try
             {
-                if (str.Length > limitMin)
+                if (str.Length >= limitMin)
                 {
                     if (str.Length > limitMax)
                     {
