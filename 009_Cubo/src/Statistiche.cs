@@ -1062,9 +1062,10 @@ namespace Cubo
                 return;
             }
 
-            // The cast requires Codice to be a text column.
+            // Codice is read as text; the blank row's null code is skipped.
             var selectedValues = lbPietanze.SelectedItems.Cast<DataRowView>()
-                                   .Select(dr => (string)dr[lbPietanze.ValueMember])
+                                   .Select(dr => dr[lbPietanze.ValueMember] as string)
+                                   .Where(v => v != null)
                                    .ToList();
 
             if (selectedValues == null || selectedValues.Any() == false)

@@ -212,6 +212,10 @@ namespace Program.Tests.Cubo
 
             Assert.Equal("TabellaConsumi", cubo.Testo);
             Assert.Equal(new[] { "Totale", 0.53.ToString("0.00000"), "5" }, Totale(cubo));
+
+            // The blank row at the end of the list, chosen as well, changes nothing.
+            pietanze.SetSelected(pietanze.Items.Count - 1, true);
+            Assert.Equal(new[] { "Totale", 0.53.ToString("0.00000"), "5" }, Totale(Premi("button4_Click")));
         }
 
         [Fact]
