@@ -23,7 +23,7 @@ namespace Prestashop.Net.Api.Model
         /// <summary>
         /// Each flag in this class pairs a serialized private int with a public bool. Only a stored
         /// 1 reads as true, and setting the bool writes 1 or 0. Private DataMember members such as
-        /// Name and Url are still written and read by DataContractSerializer, but code outside the
+        /// Url are still written and read by DataContractSerializer, but code outside the
         /// class cannot reach them.
         /// </summary>
         public bool IsDeleted { get { return InternalIsDeleted == 1; } set { InternalIsDeleted = value ? 1 : 0; } }
@@ -54,7 +54,7 @@ namespace Prestashop.Net.Api.Model
         /// Name of the carrier
         /// </summary>
         [DataMember(Name = "name", Order = 6)]
-        private string Name { get; set; }
+        public string Name { get; set; }
 
         /// <summary>
         /// Is this carrier active?
