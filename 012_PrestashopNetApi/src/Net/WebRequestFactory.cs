@@ -31,16 +31,10 @@ namespace Prestashop.Net.Api.Net
             var uriBuilder = GetBaseUriBuilder(request.Path, host);
 
             // The value is escaped but the key is not. On .NET Framework the Query getter returns
-            // the leading '?' and the setter adds another one. For example, appending a=1 gives
-            // "?a=1", and then appending b=2 gives "??a=1&b=2".
-            request.Parameters.ForEach(parameter => uriBuilder.Query += (uriBuilder.Query.Contains('?') ? "&" : string.Empty) + parameter.Item1 + "=" + Uri.EscapeDataString(parameter.Item2.ToString()));
-
-            // This drops both question marks and lets the setter add one back, so "??a=1&b=2"
-            // becomes "?a=1&b=2".
-            if (uriBuilder.Query.StartsWith("??"))
-            {
-                uriBuilder.Query = uriBuilder.Query.Substring(2);
-            }
+            // the leading '?' and the setter adds another one, so the leading '?' is trimmed before
+            // each append. For example, appending a=1 gives "?a=1", and then appending b=2 gives
+            // "?a=1&b=2".
+            request.Parameters.ForEach(parameter => uriBuilder.Query = uriBuilder.Query.TrimStart('?') + (uriBuilder.Query.Contains('?') ? "&" : string.Empty) + parameter.Item1 + "=" + Uri.EscapeDataString(parameter.Item2.ToString()));
 
             var webRequest = HttpWebRequest.Create(uriBuilder.Uri);
             webRequest.Method = "GET";
@@ -155,12 +149,15 @@ namespace Prestashop.Net.Api.Net
             string interMediateBoundary = String.Format("------{0}\r\nContent-Disposition: form-data; name=\"image\"; filename=\"image.jpg\" \r\nContent-Type: {1}; \r\n\r\n", boundary, DrawingHelper.GetContentType(request.Request));
             // The body is written while the request is being built, so the caller only needs to
             // fetch the response.
-            webRequest.GetRequestStream().Write(utf8.GetBytes(interMediateBoundary), 0, utf8.GetByteCount(interMediateBoundary));
-            webRequest.GetRequestStream().Write(ImageByteData, 0, ImageByteData.Length);
-            // The leading CRLF ends the image bytes, and the trailing "--" marks the final
-            // delimiter.
-            string endBoundary = String.Format("\r\n------{0}--", boundary);
-            webRequest.GetRequestStream().Write(utf8.GetBytes(endBoundary), 0, utf8.GetByteCount(endBoundary));
+            using (var requestStream = webRequest.GetRequestStream())
+            {
+                requestStream.Write(utf8.GetBytes(interMediateBoundary), 0, utf8.GetByteCount(interMediateBoundary));
+                requestStream.Write(ImageByteData, 0, ImageByteData.Length);
+                // The leading CRLF ends the image bytes, and the trailing "--" marks the final
+                // delimiter.
+                string endBoundary = String.Format("\r\n------{0}--", boundary);
+                requestStream.Write(utf8.GetBytes(endBoundary), 0, utf8.GetByteCount(endBoundary));
+            }
 
             return webRequest;
         }
