@@ -81,11 +81,14 @@ namespace GestioneAccontiCliente
             }
             searchDTO.IsCliente = true;
 
-            Valore = frm.ShowModal(searchDTO);
+            var risultato = frm.ShowModal(searchDTO);
 
-            // A null result from the popup leaves IDCliente unchanged.
-            if (Valore != null)
+            // A null result from the popup leaves the shown customer and IDCliente unchanged.
+            if (risultato != null)
+            {
+                Valore = risultato;
                 this.IDCliente = (Valore as DTOCliente)?.Id ?? -1;
+            }
         }
 
         protected override void btnCanc_Click(object sender, EventArgs e)
