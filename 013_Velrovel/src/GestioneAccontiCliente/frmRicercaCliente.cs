@@ -33,6 +33,7 @@ namespace GestioneAccontiCliente
 
             // Lets other windows ask this popup to reload its list through AggiornaRicercaClienti.
             GestoreMessaggiCustom.MessaggioRicevuto += GestoreMessaggiCustom_MessaggioRicevuto;
+            FormClosed += (s, e) => GestoreMessaggiCustom.MessaggioRicevuto -= GestoreMessaggiCustom_MessaggioRicevuto;
         }
 
         private void GestoreMessaggiCustom_MessaggioRicevuto(WindowMessages Messaggio, int LParam, int WParam, int Source)
@@ -88,10 +89,11 @@ namespace GestioneAccontiCliente
         /// </summary>
         private async void RicercaCliente1_AvviaRicerca(DTORicercaCliente cliente)
         {
-            await Task.Run(() =>
+            var res = await Task.Run(() =>
             {
-                AvviaRicerca(cliente);
+                return new ClienteService().getDTOViewClienteRicercaClienteByDTO(cliente);
             });
+            rptCli.LoadGrid(res, res.GetListType(), false);
         }
 
         private void AvviaRicerca(DTORicercaCliente cliente)
@@ -114,6 +116,8 @@ namespace GestioneAccontiCliente
                 if (avviaRicerca)
                     AvviaRicerca(DtoRicerca);
             }
+            GestoreMessaggiCustom.MessaggioRicevuto -= GestoreMessaggiCustom_MessaggioRicevuto;
+            GestoreMessaggiCustom.MessaggioRicevuto += GestoreMessaggiCustom_MessaggioRicevuto;
             ShowDialog();
 
             return ClienteSelezionato;
@@ -133,8 +137,8 @@ namespace GestioneAccontiCliente
                 {
                     var svc = new ClienteService();
                     svc.Remove(cliente.IdCliente);
-                    AvviaRicerca(this.ricercaCliente1.DTO);
                 });
+                AvviaRicerca(this.ricercaCliente1.DTO);
             }
         }
 
