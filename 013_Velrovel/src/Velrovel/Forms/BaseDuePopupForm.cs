@@ -11,10 +11,10 @@ namespace Velrovel.Forms
     /// </summary>
     public class BaseDuePopupForm : BaseDueForm
     {
-        bool _confermaVisible;
-        bool _annullaVisible;
-        string _confermaText;
-        string _annullaText;
+        bool _confermaVisible = true;
+        bool _annullaVisible = true;
+        string _confermaText = "Conferma";
+        string _annullaText = "Annulla";
 
         IContainer components;
         protected DueButton btnConferma;
