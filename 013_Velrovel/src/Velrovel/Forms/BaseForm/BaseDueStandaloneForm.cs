@@ -163,6 +163,9 @@ namespace Velrovel.Forms.BaseForm
 				if (skinFramework == null) {
 					GetWindowState(null, null);
 				}
+				if (skinFramework == null) {
+					return;
+				}
 				skinFramework.ApplyWindow(this.Handle.ToInt32());
                 this.BackColor = skinFramework.GetColor(XtremeSkinFramework.XTPColorManagerColor.XPCOLOR_3DFACE);
             }
