@@ -124,14 +124,14 @@ namespace Velrovel.Forms
                 // Item 0 is the hidden column that stores the row's own object.
                 dynamic Contenuto = this.Records[x][0].Value;
 
-                if (ColonnaCheckBox >= 0)
+                if (ColonnaCheckBox >= 0 && StrutturaPopolamento[ColonnaCheckBox].Proprieta != null)
                 {                    
                     StrutturaPopolamento[ColonnaCheckBox].Proprieta.SetValue(Contenuto, this.Records[x][ColonnaCheckBox].HasCheckbox && this.Records[x][ColonnaCheckBox].Checked);
                 }
 
                 for (int y = 0; y < this.Records[x].ItemCount; y++)
                 {
-                    if (this.Records[x].Item[y].HasCheckbox)
+                    if (this.Records[x].Item[y].HasCheckbox && StrutturaPopolamento[y].Proprieta != null)
                     {
                         StrutturaPopolamento[y].Proprieta.SetValue(Contenuto, this.Records[x].Item[y].Checked);
                     }
@@ -156,7 +156,7 @@ namespace Velrovel.Forms
                 }
                 for (int x=0;x< this.Rows.Count;x++)
                 {
-                    if(this.Rows[x].Record[ColonnaCheckBox].Checked)
+                    if(this.Rows[x].Record != null && this.Rows[x].Record[ColonnaCheckBox].Checked)
                     {
                         yield return this.Rows[x].Record[0].Value;
                     }
@@ -173,6 +173,10 @@ namespace Velrovel.Forms
                 {
                     // A null value clears every box. Otherwise a row is ticked when the sequence
                     // contains its object, compared with Equals.
+                    if (this.Rows[x].Record == null)
+                    {
+                        continue;
+                    }
                     this.Rows[x].Record[ColonnaCheckBox].Checked = value != null && value.Contains((object)this.Rows[x].Record[0].Value);
                 }
 
@@ -185,7 +189,9 @@ namespace Velrovel.Forms
             {
                 for (int x = 0; x < this.SelectedRows.Count; x++)
                 {
-                    yield return SelectedRows[x].Record[0].Value;
+                    // A selected group row has no record and yields nothing.
+                    if (SelectedRows[x].Record != null)
+                        yield return SelectedRows[x].Record[0].Value;
                     
                 }
             }
@@ -198,7 +204,7 @@ namespace Velrovel.Forms
                     {
                         // Compares references, so only the instances that were loaded select rows;
                         // equal copies do not.
-                        if ((object)this.Rows[x].Record[0].Value == item)
+                        if (this.Rows[x].Record != null && (object)this.Rows[x].Record[0].Value == item)
                         {
                             this.SelectedRows.Add(this.Rows[x]);
                         }
@@ -342,9 +348,11 @@ namespace Velrovel.Forms
         private void DisegnaGriglia(List<StrutturaPopolamentoGriglia> StrutturaPopolamento)
         {
             AutoColumnSizing = false;
+            this.ItemCheck -= DueReportControl_ItemCheck;
             this.ItemCheck += DueReportControl_ItemCheck;
             this.Columns.DeleteAll();
             this.Records.DeleteAll();
+            ColonnaCheckBox = -1;
 
             for (int x = 0; x < StrutturaPopolamento.Count; x++)
             {
