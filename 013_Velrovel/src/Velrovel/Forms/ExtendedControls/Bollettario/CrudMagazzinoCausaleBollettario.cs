@@ -233,11 +233,24 @@ namespace Velrovel.Forms.ExtendedControls.Bollettario
         /// </summary>
         protected override void SetDataBindigs()
         {
+            DTOAssociazioneBollettarioCausaleMagazzino dato = CurrentDTO as DTOAssociazioneBollettarioCausaleMagazzino;
             if (cbbBollettario.DataSource == null)
             {
-                LoadDataSources();
+                if (dato != null)
+                {
+                    var idMagazzino = dato.IdMagazzino;
+                    var idCausale = dato.IdCausale;
+                    var idBollettario = dato.IdBollettario;
+                    LoadDataSources();
+                    dato.IdMagazzino = idMagazzino;
+                    dato.IdCausale = idCausale;
+                    dato.IdBollettario = idBollettario;
+                }
+                else
+                {
+                    LoadDataSources();
+                }
             }
-            DTOAssociazioneBollettarioCausaleMagazzino dato = CurrentDTO as DTOAssociazioneBollettarioCausaleMagazzino;
             // The casts rely on LoadDataSources storing List<T>. Any other collection type makes
             // the cast null, so nothing gets selected. A null dato matches no item.
             cbbMagazzino.SelectedItem = (cbbMagazzino.DataSource as List<DTOMagazzino>)
