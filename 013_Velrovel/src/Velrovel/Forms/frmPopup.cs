@@ -73,7 +73,7 @@ namespace Velrovel.Forms
                 // and 337. The height grows to 410 only if at least one record has a checkbox in
                 // the clicked column. The scan stops at the first one found.
                 for (int i = 0; i < griglia.Records.Count; i++)
-                    if (griglia.Records[i][col.ItemIndex].HasCheckbox)
+                    if (griglia.Records[i].ItemCount > col.ItemIndex && griglia.Records[i][col.ItemIndex].HasCheckbox)
                     {
                         ShowButtonSelezionatutto();
                         break;
@@ -83,6 +83,7 @@ namespace Velrovel.Forms
             this.Load += new EventHandler(FrmPopup_Load);
             this.btnSelezionaTutto.Click += new EventHandler(BtnSelezionaTutto_Click);
             this.btnDeselezionaTutto.Click += new EventHandler(BtnDeselezionaTutto_Click);
+            this.LostFocus += (object sender, EventArgs e) => { if (this.fieldChooser == null) this.Close(); };
             this.Closed += (object sender, EventArgs e) => { grigliaOrigine.Enabled = true; grigliaOrigine.Focus(); };
         }
 
@@ -95,7 +96,7 @@ namespace Velrovel.Forms
         {
             if (this.col != null)
             {
-                for (int i = 0; i < grigliaOrigine.Records.Count; i++)
+                for (int i = 0; i < grigliaOrigine.Rows.Count; i++)
                 {
                     // A null Record is skipped, and so is a record with too few items for the
                     // column index. Only items whose state differs are changed, so the event fires
