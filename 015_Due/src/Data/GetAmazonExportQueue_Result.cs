@@ -667,12 +667,10 @@ namespace Due.Data
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String StateDescription
         {
-            // Unlike every other member, StateDescription has neither a DataMember nor an
-            // EdmScalarProperty attribute. The data contract serializer leaves it out, and Entity
-            // Framework does not fill it from query results, so it holds only what code assigns.
-            // Binary serialization still copies _StateDescription.
             get
             {
                 return _StateDescription;
@@ -681,10 +679,7 @@ namespace Due.Data
             {
                 OnStateDescriptionChanging(value);
                 ReportPropertyChanging("StateDescription");
-                // Null is rejected here, even though the field starts as null and the factory
-                // never sets it. A fresh instance therefore reads null but cannot be set back to
-                // null.
-                _StateDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _StateDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("StateDescription");
                 OnStateDescriptionChanged();
             }
