@@ -41,8 +41,8 @@ namespace TalroLor.BusinessLogic
         }
 
         /// <summary>
-        /// A null remoteId means the value was never synced and is added; otherwise it is updated
-        /// without checking that it still exists.
+        /// A null remoteId means the value was never synced and is added; otherwise it is updated,
+        /// or added again if it no longer exists in the shop.
         /// </summary>
         public void Sincronizza(RepositoryValoriVarianti.ValoreVariante valoreVariante) {
             if(valoreVariante.remoteId == null) {
@@ -73,9 +73,13 @@ namespace TalroLor.BusinessLogic
         private void AggiornaGruppo(RepositoryValoriVarianti.ValoreVariante valoreVariante)
         {
             product_option_value valore = productOptionValueFactory.Get(valoreVariante.remoteId.Value);
+            if (valore == null) {
+                // The value no longer exists in the shop, so it is added again.
+                AggiugiGruppo(valoreVariante);
+                return;
+            }
 
             // Only the first language entry is overwritten, and other languages keep their text.
-            // The value must exist in the shop, or this line throws.
             valore.name[0].Value = valoreVariante.name;
             
             productOptionValueFactory.Update(valore);

@@ -202,7 +202,13 @@ insert into tabWeb_Aggiornamenti (idTipoDato, idTipoOperazione, Codice2) values 
 
             Sql("update tabAnagraficaVarianti set descrizione = 'Rosso scuro' where ID = 3");
             Assert.Null(Esegui(11, 1, "3", null));
-            Assert.Equal("Rosso scuro", new ProductOptionValueFactory(_negozio.BaseUrl, Chiave, string.Empty).Get(Remoto("OptionValue", 3)).name.Single().Value);
+            var valoriNegozio = new ProductOptionValueFactory(_negozio.BaseUrl, Chiave, string.Empty);
+            Assert.Equal("Rosso scuro", valoriNegozio.Get(Remoto("OptionValue", 3)).name.Single().Value);
+
+            // Deleted in the shop, the value is added again under a new key.
+            valoriNegozio.Delete(Remoto("OptionValue", 3));
+            Assert.Null(Esegui(11, 1, "3", null));
+            Assert.Equal("Rosso scuro", valoriNegozio.Get(Remoto("OptionValue", 3)).name.Single().Value);
         }
 
         [Fact]
