@@ -34,8 +34,8 @@ namespace TalroLor.Helper {
             string linkRewrite = urlRewrite;
 
             // Runs of spaces collapse into one hyphen, so "Red  Chair 2" becomes "Red-Chair-2".
-            // The backslash sits inside the 'A'..'z' range and survives RemoveSpecialCharacters,
-            // which is why it is removed separately.
+            // The backslash is also removed separately, although RemoveSpecialCharacters already
+            // drops it.
             string[] tokens = RemoveSpecialCharacters(linkRewrite).Replace("\\", string.Empty).Split(new char[] {' '}, StringSplitOptions.RemoveEmptyEntries);
             linkRewrite = string.Join("-", tokens);
                                 
@@ -50,9 +50,9 @@ namespace TalroLor.Helper {
         public static string RemoveSpecialCharacters(string str) {
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < str.Length; i++) {
-                // The range 'A'..'z' also admits [ \ ] ^ _ and `. Accented letters are dropped, so
+                // ASCII letters, digits, '_', ' ' and '-' are kept. Accented letters are dropped, so
                 // "Caffè" becomes "Caff".
-                if ((str[i] >= '0' && str[i] <= '9') || (str[i] >= 'A' && str[i] <= 'z')
+                if ((str[i] >= '0' && str[i] <= '9') || (str[i] >= 'A' && str[i] <= 'Z') || (str[i] >= 'a' && str[i] <= 'z') || str[i] == '_'
                     || str[i] == ' ' || str[i] == '-') {
                     sb.Append(str[i]);
                 }
