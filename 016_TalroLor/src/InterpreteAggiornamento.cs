@@ -378,7 +378,7 @@ namespace TalroLor
                         {
                             foreach (product_feature_value prodFeature in featureValueCollection)
                             {
-                                if (prodFeature.value[0].Value.ToLower() == UMDaUtilizzare.ToLower())
+                                if (UMDaUtilizzare != null && prodFeature.value[0].Value.ToLower() == UMDaUtilizzare.ToLower())
                                 {
                                     fileredAssociation = new Prestashop.Net.Api.Model.FeaturesAssociations.FeatureAssociation();
                                     fileredAssociation.FeatureRemoteId = idUnitaMisura;
@@ -1260,7 +1260,7 @@ namespace TalroLor
                         int numTry = 1;
                         ApplicationException underlyingConnectionClosedException = null;
 
-                        prestaInfo = customerFactory.Get(prestashopCustomerId);
+                        prestaInfo = prestashopCustomerId == -1 ? null : customerFactory.Get(prestashopCustomerId);
                         while (!completed && numTry <= 3)
                         {
                             try
@@ -1894,7 +1894,7 @@ namespace TalroLor
                             try
                             {
                                 CustomerFactory cusomerWS = new CustomerFactory(Program.Host, Program.APIKey, String.Empty);
-                                var customerRemoto = cusomerWS.Get(Convert.ToInt32(AggWeb.Codice2));
+                                var customerRemoto = cusomerWS.Get(new AddressDal(Program.Host, Program.APIKey).Get(prestaShopIdDest).CustomerId);
                                 customerRemoto.active = 0;
                                 cusomerWS.Update(customerRemoto);
                             }

@@ -314,6 +314,11 @@ insert into tabWeb_Aggiornamenti (idTipoDato, idTipoOperazione, Codice2) values 
             Assert.Equal("casa@rossi.example", Clienti.Get(casa.id_customer.Value).email);
             Assert.Equal("Rossi srl", Clienti.Get(ufficio.id_customer.Value).company);
 
+            // Deleted while its row is still there: only the customer of that address is set inactive.
+            Assert.Null(Esegui(13, 2, "2", "1"));
+            Assert.Equal(0, Clienti.Get(ufficio.id_customer.Value).active);
+            Assert.Equal(1, Clienti.Get(casa.id_customer.Value).active);
+
             Sql("delete from tabDestinazioni where idDestinazione = 2");
             Assert.Null(Esegui(13, 2, "2", "1"));
             Assert.Null(indirizzi.Get(ufficio.id.Value));
