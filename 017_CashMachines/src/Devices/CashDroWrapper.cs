@@ -32,9 +32,14 @@ namespace CashMachines.Devices
                 _cashDroMng = new CashDroMAL(ip, username, password);
                 _cashDroMng.OnInsertingEvent += CashDroMngOnOnInsertingEvent;
                 // The pending-operations query serves as the connection check. A non-positive code
-                // returns false but keeps the object, so a later call returns true.
+                // returns false and drops the object, so a later call connects again.
                 var esito = _cashDroMng.AskPendingOperations("main");
-                return esito.code > 0;
+                if (esito.code > 0)
+                    return true;
+
+                _cashDroMng.OnInsertingEvent -= CashDroMngOnOnInsertingEvent;
+                _cashDroMng = null;
+                return false;
             }
             catch (Exception ex)
             {
@@ -74,6 +79,7 @@ namespace CashMachines.Devices
             // Acknowledge, subscribe, then start waiting, so the completion handler is attached
             // before the asynchronous wait begins.
             _cashDroMng.AcknowledgeOperationId(Convert.ToInt32(operationId));
+            _cashDroMng.OnFinishOperation -= OnFinishOperation;
             _cashDroMng.OnFinishOperation += OnFinishOperation;
             _cashDroMng.AskOperation_Async(operationId);
             _lastErr = "";
@@ -99,6 +105,7 @@ namespace CashMachines.Devices
             var operationId = Convert.ToInt32(esito.data);
             _lastOpId = operationId;
             _cashDroMng.AcknowledgeOperationId(Convert.ToInt32(operationId));
+            _cashDroMng.OnFinishOperation -= OnFinishOperation;
             _cashDroMng.OnFinishOperation += OnFinishOperation;
             _cashDroMng.AskOperation_Async(operationId);
             _lastErr = "";
@@ -118,11 +125,17 @@ namespace CashMachines.Devices
         }
         /// <summary>
         /// Force-finishes the executing operation with money returned. Then each pending one is
-        /// marked imported if its state is "F", otherwise force-finished. Always returns true;
-        /// exceptions propagate.
+        /// marked imported if its state is "F", otherwise force-finished. Returns true once
+        /// connected; exceptions propagate.
         /// </summary>
         public bool AnnullaTutteOperazioniPendenti()
         {
+            if (_cashDroMng == null)
+            {
+                _lastErr = "Oggetto non inizializzato. Utilizzare metodo AutenticazioneIp.";
+                return false;
+            }
+
             var operationId = _cashDroMng.AskOperationExecuting();
             _cashDroMng.ForceFinishOperation(Convert.ToInt32(operationId.Operation.OperationId), 2);
             var pendings = _cashDroMng.AskPendingOperations("main");
@@ -219,6 +232,7 @@ namespace CashMachines.Devices
             var operationId = Convert.ToInt32(esito.data);
             _lastOpId = operationId;
             _cashDroMng.AcknowledgeOperationId(Convert.ToInt32(operationId));
+            _cashDroMng.OnFinishOperation -= OnFinishOperation;
             _cashDroMng.OnFinishOperation += OnFinishOperation;
             _cashDroMng.AskOperation_Async(operationId);
             _lastErr = "";
@@ -274,8 +288,9 @@ namespace CashMachines.Devices
         private void OnFinishOperation(object sender, EventArgs EventArgs, int operationId, ResponseCashDro response)
         {
             var mngCashDro = (CashDroMAL)sender;
-            // Unsubscribed first, so each subscription is handled only once.
-            mngCashDro.OnFinishOperation -= OnFinishOperation;
+            // Unsubscribed once the last started operation finishes.
+            if (operationId == _lastOpId)
+                mngCashDro.OnFinishOperation -= OnFinishOperation;
 
             var input = response.data_DataOperation.operation.totalin;
             var output = response.data_DataOperation.operation.totalout;
