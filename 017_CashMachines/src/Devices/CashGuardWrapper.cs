@@ -119,11 +119,11 @@ namespace CashMachines.Devices
             try
             {
                 // A separate session is opened only to cancel, and is closed right after.
-                _cashGuardMng = new CashGuardMAL(_comPort, "3", "7");
-                _cashGuardMng.InitAPI();
-                _cashGuardMng.Login();
-                _cashGuardMng.AnnullaTransazione();
-                _cashGuardMng.Logout();
+                var annullaMng = new CashGuardMAL(_comPort, "3", "7");
+                annullaMng.InitAPI();
+                annullaMng.Login();
+                annullaMng.AnnullaTransazione();
+                annullaMng.Logout();
             }
             catch (Exception)
             {
