@@ -122,6 +122,12 @@ namespace CashMachines.Devices
         }
         public bool AnnullaTutteOperazioniPendenti()
         {
+            if (_ilRendirestoMng == null)
+            {
+                _lastErr = "Oggetto non inizializzato. Utilizzare metodo AutenticazioneIp.";
+                return false;
+            }
+
             // Unlike the single cancel, success here is judged by InternalStatus.
             var esito = _ilRendirestoMng.ForceFinishOperation(1);
             return esito.InternalStatus == 0;
