@@ -1827,8 +1827,8 @@ namespace TalroLor
                             if (prestaShopIdDest.HasValue)
                             {
                                 logger.Info("INIZIO eliminazione della DESTINAZIONE");
-                                AddressDal SticazziWS = new AddressDal(Program.Host, Program.APIKey);
-                                SticazziWS.Delete(prestaShopIdDest.Value);
+                                AddressDal addressWS = new AddressDal(Program.Host, Program.APIKey);
+                                addressWS.Delete(prestaShopIdDest.Value);
                                 assKeyDest.removeAssociationKey(Convert.ToInt32(AggWeb.Codice1), "addresses");
                                 logger.Info("FINE eliminazione della DESTINAZIONE");
                             }
@@ -1854,16 +1854,16 @@ namespace TalroLor
                             // throws InvalidOperationException at .Value before any remote call is
                             // made.
                             int prestaShopIdDest = assKeyDest.GetRemoteIdBy(Convert.ToInt32(AggWeb.Codice1), "addresses").Value; // <<-- id  destinazione
-                            AddressDal SticazziWS = new AddressDal(Program.Host, Program.APIKey);
+                            AddressDal addressWS = new AddressDal(Program.Host, Program.APIKey);
                             Prestashop.Net.Api.Model.Address adr = null;
                             try
                             {
                                 logger.Info("INIZIO eliminazione della DESTINAZIONE");
                                 // The address is read before it is deleted, because its CustomerId
                                 // is needed to delete the matching store customer afterwards.
-                                adr = SticazziWS.Get(prestaShopIdDest);
+                                adr = addressWS.Get(prestaShopIdDest);
                                 // Prima di cancellare la destinazione salvo il Cliente associato
-                                SticazziWS.Delete(prestaShopIdDest);
+                                addressWS.Delete(prestaShopIdDest);
                                 assKeyDest.removeAssociationKey(Convert.ToInt32(AggWeb.Codice1), "addresses");
                                 logger.Info("FINE eliminazione della DESTINAZIONE");
                             }

@@ -46,14 +46,14 @@ namespace TalroLor.BusinessLogic
         /// </summary>
         public void Sincronizza(RepositoryValoriVarianti.ValoreVariante valoreVariante) {
             if(valoreVariante.remoteId == null) {
-                AggiugiGruppo(valoreVariante);
+                AggiungiValore(valoreVariante);
             }
             else {
-                AggiornaGruppo(valoreVariante);
+                AggiornaValore(valoreVariante);
             };
         }
 
-        private void AggiugiGruppo(RepositoryValoriVarianti.ValoreVariante valoreVariante)
+        private void AggiungiValore(RepositoryValoriVarianti.ValoreVariante valoreVariante)
         {
             product_option_value valore = new product_option_value();
 
@@ -70,12 +70,12 @@ namespace TalroLor.BusinessLogic
             }
         }
 
-        private void AggiornaGruppo(RepositoryValoriVarianti.ValoreVariante valoreVariante)
+        private void AggiornaValore(RepositoryValoriVarianti.ValoreVariante valoreVariante)
         {
             product_option_value valore = productOptionValueFactory.Get(valoreVariante.remoteId.Value);
             if (valore == null) {
                 // The value no longer exists in the shop, so it is added again.
-                AggiugiGruppo(valoreVariante);
+                AggiungiValore(valoreVariante);
                 return;
             }
 
