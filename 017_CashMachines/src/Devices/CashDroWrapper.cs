@@ -78,7 +78,7 @@ namespace CashMachines.Devices
             _lastOpId = operationId;
             // Acknowledge, subscribe, then start waiting, so the completion handler is attached
             // before the asynchronous wait begins.
-            _cashDroMng.AcknowledgeOperationId(Convert.ToInt32(operationId));
+            _cashDroMng.AcknowledgeOperationId(operationId);
             _cashDroMng.OnFinishOperation -= OnFinishOperation;
             _cashDroMng.OnFinishOperation += OnFinishOperation;
             _cashDroMng.AskOperation_Async(operationId);
@@ -104,7 +104,7 @@ namespace CashMachines.Devices
 
             var operationId = Convert.ToInt32(esito.data);
             _lastOpId = operationId;
-            _cashDroMng.AcknowledgeOperationId(Convert.ToInt32(operationId));
+            _cashDroMng.AcknowledgeOperationId(operationId);
             _cashDroMng.OnFinishOperation -= OnFinishOperation;
             _cashDroMng.OnFinishOperation += OnFinishOperation;
             _cashDroMng.AskOperation_Async(operationId);
@@ -231,7 +231,7 @@ namespace CashMachines.Devices
 
             var operationId = Convert.ToInt32(esito.data);
             _lastOpId = operationId;
-            _cashDroMng.AcknowledgeOperationId(Convert.ToInt32(operationId));
+            _cashDroMng.AcknowledgeOperationId(operationId);
             _cashDroMng.OnFinishOperation -= OnFinishOperation;
             _cashDroMng.OnFinishOperation += OnFinishOperation;
             _cashDroMng.AskOperation_Async(operationId);
