@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using VelroVel.ORM;
-using start = VelroVel.Service.CrystalReport.PrintReportParameter;
+using PrintReportParameter = VelroVel.Service.CrystalReport.PrintReportParameter;
 
 
 namespace MitaVik
@@ -19,7 +19,7 @@ namespace MitaVik
         /// "10;5;x" gives [10, 5, 0, 0]. Missing or unparseable entries stay 0; entries past the
         /// fourth are ignored.
         /// </summary>
-        private start MakeReportParameter(string report,string printer, string where, string marginiCommaSeparated,int NumCopie)
+        private PrintReportParameter MakeReportParameter(string report,string printer, string where, string marginiCommaSeparated,int NumCopie)
         {
             var r = new VelroVel.Service.CrystalReport.PrintReportParameter()
             {

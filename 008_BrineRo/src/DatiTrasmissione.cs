@@ -167,8 +167,8 @@ namespace BrineRo
 
 
         /// <summary>
-        /// Builds the progressive from fiscal code, VAT number and counter, joined by "-". With
-        /// fiscal code "ABCDEF", VAT number "0123" and counter "7" the result is "ABC-23-7".
+        /// Builds the progressive from receipt book, year and counter, joined by "-". With
+        /// book "ABCDEF", year "0123" and counter "7" the result is "ABC-23-7".
         /// DatiGeneraliDocumento reuses it as Numero, limited to 20 characters there.
         /// </summary>
         internal static string getProgressivoInvio(string sqlConnection, int idFattura)
@@ -177,45 +177,45 @@ namespace BrineRo
             string separator = "-";
             try
             {
-                string codFiscale;
+                string bollettario;
                 string progressivo;
-                string ParIva;
+                string anno;
 
 
                 using (OleDbConnection oleConnection = new OleDbConnection(sqlConnection))
                 {
                     
                     oleConnection.Open();
-                    // Columns are read by position, so the query must return fiscal code, VAT
-                    // number and counter in that order.
+                    // Columns are read by position, so the query must return book, year and counter
+                    // in that order.
                     OleDbDataReader rdrrecuperoProgressivoInvio = new OleDbCommand(utilityFatturaPa.sqlRecuperoProgressivoInvio(idFattura), oleConnection).ExecuteReader();
                     rdrrecuperoProgressivoInvio.Read();
-                    codFiscale = rdrrecuperoProgressivoInvio[0].ToString();
-                    ParIva = rdrrecuperoProgressivoInvio[1].ToString();
+                    bollettario = rdrrecuperoProgressivoInvio[0].ToString();
+                    anno = rdrrecuperoProgressivoInvio[1].ToString();
                     progressivo = rdrrecuperoProgressivoInvio[2].ToString();
 
                 }
 
                 string progressivoInvio;
-                // A NULL fiscal code converts to "" through ToString, so it also takes this
-                // branch: VAT number "0123" and counter "7" give "0123-7".
-                if (codFiscale == "")
+                // A NULL book converts to "" through ToString, so it also takes this branch: year
+                // "0123" and counter "7" give "0123-7".
+                if (bollettario == "")
                 {
 
-                    progressivoInvio = ParIva + separator + progressivo;
+                    progressivoInvio = anno + separator + progressivo;
                 }
                 else
                 {
-                    // A fiscal code under 3 characters is kept whole: "AB" gives "AB-23-7".
-                    if (codFiscale.Length < 3)
+                    // A book under 3 characters is kept whole: "AB" gives "AB-23-7".
+                    if (bollettario.Length < 3)
                     {
-                        // A VAT number shorter than 2 characters makes Substring throw, which ends
-                        // in the generic progressive message.
-                        progressivoInvio = codFiscale + separator + ParIva.Substring(ParIva.Length - 2) + separator + progressivo;
+                        // A year shorter than 2 characters makes Substring throw, which ends in the
+                        // generic progressive message.
+                        progressivoInvio = bollettario + separator + anno.Substring(anno.Length - 2) + separator + progressivo;
                     }
                     else
                     {
-                        progressivoInvio = codFiscale.Substring(0, 3) + separator + ParIva.Substring(ParIva.Length - 2) + separator + progressivo;
+                        progressivoInvio = bollettario.Substring(0, 3) + separator + anno.Substring(anno.Length - 2) + separator + progressivo;
                     }
                 }
 
