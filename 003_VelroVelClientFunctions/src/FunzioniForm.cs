@@ -59,12 +59,12 @@ namespace VelroVel.ClientFunctions
         {
             registry.SetKeyValueEstesa(ChiaveRegistro, key, val);
         }
-        int? getVal(string val)
+        int? getVal(string key)
         {
-           int keyval = 0;
-            if (int.TryParse(registry.GetKeyValueEstesa(ChiaveRegistro,val, ""), out keyval))
+           int val = 0;
+            if (int.TryParse(registry.GetKeyValueEstesa(ChiaveRegistro,key, ""), out val))
             {
-                return keyval;
+                return val;
             }
             return null;
         }
@@ -104,8 +104,8 @@ namespace VelroVel.ClientFunctions
           Inireader iniR = new Inireader(fileName);
            // SaveSettings returns the layout as a string, which is stored directly as the INI
            // value.
-           string   pathGrid = griglia.SaveSettings();
-            iniR.WriteIni(nomeAzienda, griglia.Name + "_" + appName, pathGrid); 
+           string   layout = griglia.SaveSettings();
+            iniR.WriteIni(nomeAzienda, griglia.Name + "_" + appName, layout); 
             iniR.WriteIni(nomeAzienda, griglia.Name + "_" + appName + "_FONT", griglia.PaintManager.TextFont.Size.ToString());
         }
         public void GetgridSettings(AxReportControl griglia)

@@ -55,7 +55,7 @@ namespace VelroVel.ClientFunctions
                     return;
                 }
                    // The trailing backslash stays here; FullPathRegistry removes it again.
-                   NomeDbAzienda = test.ToString() + @"\";
+                   NomeDbAzienda = test + @"\";
             }
 
         }
