@@ -36,7 +36,7 @@ namespace VelroVel.QRCode
                 var threshold = 127;
                 var index = 0;
                 double multiplier = 570;
-                double scale = (double)(multiplier / (double)bitmap.Width);
+                double scale = multiplier / bitmap.Width;
                 int xheight = (int)(bitmap.Height * scale);
                 int xwidth = (int)(bitmap.Width * scale);
                 var dimensions = xwidth * xheight;
@@ -47,8 +47,8 @@ namespace VelroVel.QRCode
                     for (var x = 0; x < xwidth; x++)
                     {
                         
-                        int _x = (int)((double)x / scale);
-                        int _y = (int)((double)y / scale);
+                        int _x = (int)(x / scale);
+                        int _y = (int)(y / scale);
                         var color = bitmap.GetPixel(_x,_y);
                         // Weighted grey level in the range 0-255. Pixels darker than the threshold
                         // become dots, so black prints and white stays blank.
@@ -144,8 +144,7 @@ namespace VelroVel.QRCode
             bw.Write('3');
             bw.Write((byte)30);
             bw.Flush();
-            byte[] bytes = stream.ToArray();
-            return bytes;
+            return stream.ToArray();
         }
 
         /// <summary>
