@@ -63,7 +63,7 @@ namespace BrineRo
 
         /// <summary>
         /// Payment typologies of the suite (tabScadenzePagamenti.idTipologiaPagamento) to the
-        /// FatturaPA payment methods. The first commit gives no ids for the typologies: they are taken to
+        /// FatturaPA payment methods. The ids of the typologies are not known: they are taken to
         /// follow the order of the FatturaPA table (5, bonifico, is MP05, the only one with an IBAN).
         /// </summary>
         private static readonly Dictionary<int, string> modalitaPagamento = new Dictionary<int, string>
@@ -96,7 +96,7 @@ namespace BrineRo
         /// <summary>
         /// VAT rate types of the suite (tabAliquoteIva.IdTipoAliquota) that stand for a zero rate,
         /// to the FatturaPA nature codes. Only type 5, the split payment, is known from the code
-        /// (utilityFatturaPa.GetStringEsigibilita); the first commit gives no other ids, so type 1 is
+        /// (utilityFatturaPa.GetStringEsigibilita); no other ids are known, so type 1 is
         /// taken as the ordinary rate and the zero-rate types as 2-4 and 6-9 in the order of N1-N7.
         /// </summary>
         private static readonly Dictionary<int, string> naturaAliquota = new Dictionary<int, string>
