@@ -52,16 +52,16 @@ namespace showReport90
                                 string fileName = AppDomain.CurrentDomain.BaseDirectory + @"\ShowReport90.ini";
                                 string section = "Delay Semaforo ms Before";
                                 string key = "Value";
-                                long xxdelay;
+                                long delay;
                                 if (Operators.CompareString(Modulo.ReadINI(ref fileName, ref section, ref key), "", false) == 0)
                                 {
                                     // The default is written back to the INI, so the file holds
                                     // the value from the first run onward.
-                                    xxdelay = 1400L;
+                                    delay = 1400L;
                                     fileName = AppDomain.CurrentDomain.BaseDirectory + @"\ShowReport90.ini";
                                     section = "Delay Semaforo ms Before";
                                     key = "Value";
-                                    string value = Conversions.ToString(xxdelay);
+                                    string value = Conversions.ToString(delay);
                                     Modulo.WriteINI(ref fileName, ref section, ref key, ref value);
                                 }
                                 else
@@ -71,22 +71,22 @@ namespace showReport90
                                     key = "Value";
                                     // Non-numeric INI text throws here, and the form is never
                                     // shown.
-                                    xxdelay = Conversions.ToLong(Modulo.ReadINI(ref fileName, ref section, ref key));
+                                    delay = Conversions.ToLong(Modulo.ReadINI(ref fileName, ref section, ref key));
                                     // The "Before" delay has a floor of 1400 ms, and a lower
                                     // stored value is overwritten on disk. The "Later" delay has
                                     // no floor.
-                                    if (xxdelay < 1400L)
+                                    if (delay < 1400L)
                                     {
-                                        xxdelay = 1400L;
+                                        delay = 1400L;
                                         fileName = AppDomain.CurrentDomain.BaseDirectory + @"\ShowReport90.ini";
                                         section = "Delay Semaforo ms Before";
                                         key = "Value";
-                                        string value = Conversions.ToString(xxdelay);
+                                        string value = Conversions.ToString(delay);
                                         Modulo.WriteINI(ref fileName, ref section, ref key, ref value);
                                     }
                                 }
 
-                                Sleep2(xxdelay);
+                                Sleep2(delay);
                             }
                             else
                             {

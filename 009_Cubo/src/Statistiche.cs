@@ -935,7 +935,7 @@ namespace Cubo
             culture = new CultureInfo("it-IT");
 
             string qry = GetData(startDate, endDate, idMagazzino, idCasse);
-            string prevYear = GetData(startDate.AddYears(-1), endDate.AddYears(-1), idMagazzino, idCasse);
+            string qryPrevYear = GetData(startDate.AddYears(-1), endDate.AddYears(-1), idMagazzino, idCasse);
             string stringDB;
             if (!CheckAppConfig(out stringDB))
             {
@@ -978,7 +978,7 @@ namespace Cubo
             using (var conn = new System.Data.SqlClient.SqlConnection(stringDB))
             {
                 conn.Open();
-                using (var command = new System.Data.SqlClient.SqlCommand(prevYear, conn))
+                using (var command = new System.Data.SqlClient.SqlCommand(qryPrevYear, conn))
                 {
                     using (var reader = command.ExecuteReader())
                     {

@@ -177,7 +177,7 @@ namespace fatturaPA
         /// The serializer writes the root without a prefix. The file is then read back and only the
         /// root tags are renamed to p:FatturaElettronica.
         /// </summary>
-        private static void SerializeToXML(FatturaElettronica tmp, string nameFile)
+        private static void SerializeToXML(FatturaElettronica fattura, string nameFile)
         {
             Log.save_Log.saveStartLog();
 
@@ -206,11 +206,11 @@ namespace fatturaPA
                 ns.Add("ds", "http://www.w3.org/2000/09/xmldsig#");
                 // With versione "1.2" this URI ends in "/v1.2". It must match the first part of
                 // xsiSchemaLocation.
-                ns.Add("p", "http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v" + tmp.versione);
+                ns.Add("p", "http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v" + fattura.versione);
                 ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 
                 TextWriter wr = new StreamWriter(nameFile);
-                ser.Serialize(wr, tmp, ns);
+                ser.Serialize(wr, fattura, ns);
                 wr.Close();
 
                 string txt = File.ReadAllText(nameFile);
