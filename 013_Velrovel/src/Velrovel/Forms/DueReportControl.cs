@@ -59,9 +59,9 @@ namespace Velrovel.Forms
             ReportColumn col = null;
             for (int y=0;y<this.Columns.Count;y++)
             {
-                if (((ReportColumn)this.Columns[y]).ItemIndex==((ReportRecordItem)e.item).Index)
+                if (this.Columns[y].ItemIndex==e.item.Index)
                 {
-                    col = ((ReportColumn)this.Columns[y]);
+                    col = this.Columns[y];
                     break;
                 }
             }

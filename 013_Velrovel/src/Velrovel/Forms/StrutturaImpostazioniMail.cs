@@ -12,7 +12,7 @@ namespace Velrovel.Forms
             {
                 // The file sits beside the executable. For example, a FriendlyName of
                 // "Velrovel.exe" gives "Velrovel.exeMail.ini".
-                return System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, System.AppDomain.CurrentDomain.FriendlyName.ToString() + "Mail.ini");
+                return System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, System.AppDomain.CurrentDomain.FriendlyName + "Mail.ini");
             }
         }
 
@@ -22,8 +22,7 @@ namespace Velrovel.Forms
             {
                 // Used as the ini section, so each company keeps its own settings. The registry is
                 // read again on every access.
-                RegistryManager rg = new RegistryManager();
-                return rg.NomeDbAzienda;
+                return new RegistryManager().NomeDbAzienda;
             }
         }
 

@@ -107,8 +107,7 @@ namespace Velrovel.Forms
                             grigliaOrigine.Rows[i].Record[col.ItemIndex].Checked = seleziona;
                             // The check event is raised by hand for each changed item, so the
                             // grid's handlers see it as if the user clicked it.
-                            _DReportControlEvents_ItemCheckEvent m = new _DReportControlEvents_ItemCheckEvent(grigliaOrigine.Rows[i], grigliaOrigine.Rows[i].Record[col.ItemIndex]);
-                            grigliaOrigine.OnDueItemCheck(m);
+                            grigliaOrigine.OnDueItemCheck(new _DReportControlEvents_ItemCheckEvent(grigliaOrigine.Rows[i], grigliaOrigine.Rows[i].Record[col.ItemIndex]));
                         }
                 }
             }

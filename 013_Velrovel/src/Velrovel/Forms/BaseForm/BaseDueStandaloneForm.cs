@@ -36,8 +36,7 @@ namespace Velrovel.Forms.BaseForm
 
 		private void BaseDueStandaloneForm_ControlAdded(object sender, ControlEventArgs e)
 		{
-			Control c = e.Control;
-			AddHandlerRecursive(c);
+			AddHandlerRecursive(e.Control);
 		}
 
 		private void AddHandlerRecursive(Control ctr)
@@ -47,8 +46,7 @@ namespace Velrovel.Forms.BaseForm
 			{
 				foreach (var item in ctr.Controls)
 				{
-					ctr = item as Control;
-					AddHandlerRecursive(ctr);
+					AddHandlerRecursive(item as Control);
 				}
 			}
 		}

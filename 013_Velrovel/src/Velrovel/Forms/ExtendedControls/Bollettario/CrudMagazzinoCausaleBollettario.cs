@@ -178,7 +178,7 @@ namespace Velrovel.Forms.ExtendedControls.Bollettario
             Service.RimuoviAssociazioneBollettarioCausaleMagazzinoByID(Dato.ID);
             RimuoviDuplicati(Dato);
             Service.AssociaBollettarioCausaleMagazzino(Dato.IdMagazzino, Dato.IdCausale, Dato.IdBollettario);
-            (_Dato as DTOAssociazioneBollettarioCausaleMagazzino).ID = Service
+            Dato.ID = Service
                 .GetByCondition(x => x.IdBollettario == Dato.IdBollettario && x.IdMagazzino == Dato.IdMagazzino && x.IdCausale == Dato.IdCausale)
                 .FirstOrDefault()?.ID ?? -1;
         }
@@ -208,7 +208,7 @@ namespace Velrovel.Forms.ExtendedControls.Bollettario
             RimuoviDuplicati(Dato);
             Service.RimuoviAssociazioneBollettarioCausaleMagazzino(Dato.IdMagazzino, Dato.IdCausale, Dato.IdBollettario);
             Service.AssociaBollettarioCausaleMagazzino(Dato.IdMagazzino, Dato.IdCausale, Dato.IdBollettario);
-            (_Dato as DTOAssociazioneBollettarioCausaleMagazzino).ID = Service
+            Dato.ID = Service
                 .GetByCondition(x => x.IdBollettario == Dato.IdBollettario && x.IdMagazzino == Dato.IdMagazzino && x.IdCausale == Dato.IdCausale)
                 .FirstOrDefault()?.ID ?? -1;
         }
