@@ -148,11 +148,11 @@ namespace GestioneAccontiCliente
             if (cliente != null)
             {
 
-                var res = cliente.IdCliente;
+                var idCliente = cliente.IdCliente;
 
                 // Asks other windows to open this customer for editing. The id goes in both
                 // parameters, and 65535 is passed as Source.
-                GestoreMessaggiCustom.ScatenaEvento(WindowMessages.PerAggiornaSchede, res, res, 65535);
+                GestoreMessaggiCustom.ScatenaEvento(WindowMessages.PerAggiornaSchede, idCliente, idCliente, 65535);
             }
         }
     }

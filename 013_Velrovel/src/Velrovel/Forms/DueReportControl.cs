@@ -122,22 +122,22 @@ namespace Velrovel.Forms
             for (int x = 0; x < this.Records.Count; x++)
             {
                 // Item 0 is the hidden column that stores the row's own object.
-                dynamic Contenuto = this.Records[x][0].Value;
+                dynamic oggettoRiga = this.Records[x][0].Value;
 
                 if (ColonnaCheckBox >= 0 && StrutturaPopolamento[ColonnaCheckBox].Proprieta != null)
                 {                    
-                    StrutturaPopolamento[ColonnaCheckBox].Proprieta.SetValue(Contenuto, this.Records[x][ColonnaCheckBox].HasCheckbox && this.Records[x][ColonnaCheckBox].Checked);
+                    StrutturaPopolamento[ColonnaCheckBox].Proprieta.SetValue(oggettoRiga, this.Records[x][ColonnaCheckBox].HasCheckbox && this.Records[x][ColonnaCheckBox].Checked);
                 }
 
                 for (int y = 0; y < this.Records[x].ItemCount; y++)
                 {
                     if (this.Records[x].Item[y].HasCheckbox && StrutturaPopolamento[y].Proprieta != null)
                     {
-                        StrutturaPopolamento[y].Proprieta.SetValue(Contenuto, this.Records[x].Item[y].Checked);
+                        StrutturaPopolamento[y].Proprieta.SetValue(oggettoRiga, this.Records[x].Item[y].Checked);
                     }
                 }
 
-                result.Add(Contenuto);
+                result.Add(oggettoRiga);
             }
 
             return result;

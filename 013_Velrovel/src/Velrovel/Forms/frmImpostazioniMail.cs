@@ -38,7 +38,7 @@ namespace Velrovel.Forms
         {
             InitializeComponent();
             Conferma += FrmImpostazioniStampa_Conferma;
-            Annulla += (e, m) => Close();
+            Annulla += (sender, e) => Close();
            // Removes tabPage1 so only the recipients tab is shown. Index 0 depends on the order
            // the tabs are added in InitializeComponent.
            tabControlMail.TabPages.RemoveAt(0);
