@@ -196,8 +196,8 @@ namespace TalroLor
 
                     // The manufacturer sync is not wrapped, so its exceptions reach the caller as
                     // they are.
-                    SincronizzatoreProduttori sinctorProducer = new SincronizzatoreProduttori();
-                    sinctorProducer.SincronizzaProduttoreProdotto(idArticolo);
+                    SincronizzatoreProduttori syncProduttori = new SincronizzatoreProduttori();
+                    syncProduttori.SincronizzaProduttoreProdotto(idArticolo);
 
                     #endregion
 
@@ -1083,9 +1083,9 @@ namespace TalroLor
                     #region Prezzo del Prodotto
 
                     logger.Info("INIZIO sincronizzazione Listini");
-                    SincronizzatoreListini syncSynchronizer = new SincronizzatoreListini();
-                    syncSynchronizer.SincronizzaListiniVenditaProdotto(idArticolo);
-                    syncSynchronizer.SincronizzaPrezziSpecificiProdotto(idArticolo);
+                    SincronizzatoreListini syncPriceListsSynchronizer = new SincronizzatoreListini();
+                    syncPriceListsSynchronizer.SincronizzaListiniVenditaProdotto(idArticolo);
+                    syncPriceListsSynchronizer.SincronizzaPrezziSpecificiProdotto(idArticolo);
                     logger.Info("FINE sincronizzazione Listini");
                     #endregion
 
@@ -1844,10 +1844,10 @@ namespace TalroLor
                     }
                     else
                     {
-                        // isDestinazioneEliminata returns 0 when the local destination row no
+                        // contaDestinazioni returns 0 when the local destination row no
                         // longer exists. Only then are the remote address and its owning customer
                         // deleted. If the row still exists, the customer is only set inactive.
-                        if (isDestinazioneEliminata(AggWeb.Codice1) == 0)
+                        if (contaDestinazioni(AggWeb.Codice1) == 0)
                         {
                             AssociationKeyRepository assKeyDest = new AssociationKeyRepository(connString);
                             // The address must have an "addresses" key in this mode; a missing key
@@ -1913,7 +1913,7 @@ namespace TalroLor
                     // A count of 0 means the local customer row is gone, so the store customer is
                     // deleted and its key removed. Otherwise the store customer is kept and only
                     // set inactive.
-                    if (isClienteEliminato(AggWeb.Codice1) == 0)
+                    if (contaClienti(AggWeb.Codice1) == 0)
                     {
                         CustomerDal cusomerWS = new CustomerDal(Program.Host, Program.APIKey);
                         // This remote delete is not inside a try, so a failure reaches the caller
@@ -1982,7 +1982,7 @@ namespace TalroLor
         /// Returns the number of tabClienti rows with this id; 0 means the customer no longer
         /// exists locally.
         /// </summary>
-        private int isClienteEliminato(string id)
+        private int contaClienti(string id)
         {
             using (SqlConnection connection = new SqlConnection(connString))
             {
@@ -2007,7 +2007,7 @@ namespace TalroLor
         /// Returns the number of tabDestinazioni rows with this id; 0 means the destination no
         /// longer exists locally.
         /// </summary>
-        private int isDestinazioneEliminata(string id)
+        private int contaDestinazioni(string id)
         {
             using (SqlConnection connection = new SqlConnection(connString))
             {

@@ -136,8 +136,8 @@ namespace CashMachines.Devices
                 return false;
             }
 
-            var operationId = _cashDroMng.AskOperationExecuting();
-            _cashDroMng.ForceFinishOperation(Convert.ToInt32(operationId.Operation.OperationId), 2);
+            var executingOperation = _cashDroMng.AskOperationExecuting();
+            _cashDroMng.ForceFinishOperation(Convert.ToInt32(executingOperation.Operation.OperationId), 2);
             var pendings = _cashDroMng.AskPendingOperations("main");
             foreach (var pendingOperation in pendings.OperationList)
             {
