@@ -284,7 +284,7 @@ namespace TalroLor
                     // Every mapped field is overwritten on both insert and update. Null dimensions
                     // and a null price become 0.
                     prestaInfo.id_category_default = productInfo.CategoryId;
-                    prestaInfo.depth = (decimal)(productInfo.Depth ?? 0);
+                    prestaInfo.depth = productInfo.Depth ?? 0;
                     // Each localized list is cleared before being refilled, so languages removed
                     // locally also disappear remotely.
                     prestaInfo.description.Clear();
@@ -303,7 +303,7 @@ namespace TalroLor
 
                     prestaInfo.description_short.Clear();
                     prestaInfo.description_short.AddRange(repProduct.GetProductShortDescriptionLocalizations(idArticolo));
-                    prestaInfo.height = (decimal)(productInfo.Height ?? 0);
+                    prestaInfo.height = productInfo.Height ?? 0;
                     prestaInfo.available_for_order = productInfo.IsAvailableForOrder ? 1 : 0;
                     prestaInfo.id_tax_rules_group = productInfo.TaxRulesGroupId;
 
@@ -311,8 +311,8 @@ namespace TalroLor
 
                     // The weight is rounded to 8 decimals. Example: 1.234567891 becomes
                     // 1.23456789.
-                    prestaInfo.weight = Math.Round((decimal)(productInfo.Weight ?? 0), 8);
-                    prestaInfo.width = (decimal)(productInfo.Width ?? 0);
+                    prestaInfo.weight = Math.Round(productInfo.Weight ?? 0, 8);
+                    prestaInfo.width = productInfo.Width ?? 0;
                     prestaInfo.name.Clear();
                     prestaInfo.name.AddRange(repProduct.GetProductNameLocalizations(idArticolo));
                     prestaInfo.link_rewrite.Clear();
@@ -323,7 +323,7 @@ namespace TalroLor
                     prestaInfo.meta_keywords.AddRange(repProduct.GetProductMetaKeywordsLocalizations(idArticolo));
                     prestaInfo.meta_title.Clear();
                     prestaInfo.meta_title.AddRange(repProduct.GetProductMetaTitleLocalizations(idArticolo));
-                    prestaInfo.price = (decimal)(productInfo.SalePrice ?? 0);
+                    prestaInfo.price = productInfo.SalePrice ?? 0;
                     prestaInfo.on_sale = productInfo.IsOnSale ? 1 : 0;
                     // A cover id of 0 is sent as null, never as 0.
                     prestaInfo.id_default_image = productInfo.DefaultImageId == null || productInfo.DefaultImageId == 0 ? null : productInfo.DefaultImageId;
@@ -527,7 +527,7 @@ namespace TalroLor
                         try
                         {
                             logger.Info("INIZIO recupero Association Key Immagine di Copertina");
-                            long? imageToDeleteInt = (long?)assKeyRepo.GetRemoteIdBy(Int32.Parse(AggWeb.Codice2), "ImmagineCopertinaProdotto");
+                            long? imageToDeleteInt = assKeyRepo.GetRemoteIdBy(Int32.Parse(AggWeb.Codice2), "ImmagineCopertinaProdotto");
                             logger.Info("FINE recupero Association Key Immagine di Copertina");
 
                             if (imageToDeleteInt.HasValue && imageToDeleteInt.Value > 0)
@@ -563,7 +563,7 @@ namespace TalroLor
                         {
                             // The key is read after the optional removal above, so in resync mode
                             // it is null and the cover is inserted fresh.
-                            long? coverImageRemoteId = (long?)assK.GetRemoteIdBy(Int32.Parse(AggWeb.Codice2), "ImmagineCopertinaProdotto");
+                            long? coverImageRemoteId = assK.GetRemoteIdBy(Int32.Parse(AggWeb.Codice2), "ImmagineCopertinaProdotto");
 
                             string percorsoImgCop = repImage.getCoverImagePathFor(Int32.Parse(AggWeb.Codice2));
                             if (!string.IsNullOrWhiteSpace(percorsoImgCop) && File.Exists(percorsoImgCop))
@@ -681,7 +681,7 @@ namespace TalroLor
                                         // di aggiornamente dell'articolo altrimenti
                                         if ((productInfo.SalePrice != null))
                                         {
-                                            prestaInfo.price = Convert.ToDecimal(productInfo.SalePrice);
+                                            prestaInfo.price = productInfo.SalePrice;
                                         }
 
                                         // Il campo price ha ancora necessita di essere corretto se ora è a valore vuoto

@@ -55,7 +55,7 @@ namespace TalroLor.BusinessLogic {
                     else {
                         // A remote ID whose shop address no longer exists loses its key and the
                         // address is added again, not updated.
-                        if (destinazione.ChiaveRemota != null) address = addressFactory.Get((long)destinazione.ChiaveRemota.Value);
+                        if (destinazione.ChiaveRemota != null) address = addressFactory.Get(destinazione.ChiaveRemota.Value);
 
                         if (address == null) {
                             if (destinazione.ChiaveRemota != null) {
@@ -77,7 +77,7 @@ namespace TalroLor.BusinessLogic {
                         address address = null;
                         Destinazione dest = listDestinazioniCliente[i];
 
-                        if (dest.ChiaveRemota != null) address = addressFactory.Get((long)dest.ChiaveRemota.Value);
+                        if (dest.ChiaveRemota != null) address = addressFactory.Get(dest.ChiaveRemota.Value);
                         if (address == null) {
                             if (dest.ChiaveRemota != null) {
                                 assKey.RemoveAssociationKey("addresses", dest.ChiaveRemota.Value);
@@ -108,9 +108,9 @@ namespace TalroLor.BusinessLogic {
                                 // succeeds but the key removal fails, the key remains.
                                 try {
                                     TalroLor.Repository.AssociationKeyRepository associationKeyRepo = new AssociationKeyRepository(connString);
-                                    int remoteAddressId = associationKeyRepo.GetRemoteIdBy((int)dest.ChiaveLocale, "addresses").Value;
+                                    int remoteAddressId = associationKeyRepo.GetRemoteIdBy(dest.ChiaveLocale, "addresses").Value;
                                     new AddressDal(Program.Host, Program.APIKey).Delete(remoteAddressId);
-                                    associationKeyRepo.removeAssociationKey((int)dest.ChiaveLocale, "addresses");
+                                    associationKeyRepo.removeAssociationKey(dest.ChiaveLocale, "addresses");
                                 } catch (Exception) { }
 
                             } else {
