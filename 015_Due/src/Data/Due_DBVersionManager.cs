@@ -39,8 +39,7 @@ namespace Due.Data
         {
             // TOP 1 returns a single row, and no ordering is applied to choose it.
             System.String sql = @"SELECT TOP 1 Versione FROM tabVersione";
-            string result = Due_DbUtils.ExecuteScalar<System.String>(sql, ConnectionManager.GetNewSqlConnection()); ;
-            return result;
+            return Due_DbUtils.ExecuteScalar<System.String>(sql, ConnectionManager.GetNewSqlConnection());
         }
     }
 }

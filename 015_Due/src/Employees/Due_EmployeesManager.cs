@@ -43,8 +43,7 @@ namespace Due.Employees
             IQueryable<tabPersonale> query = from p in dm.tabPersonales
                        where p.Id == id
                        select p;
-            tabPersonale result = query.FirstOrDefault<tabPersonale>();
-            return result;
+            return query.FirstOrDefault<tabPersonale>();
         }
 
         public string GetEmployeeDescription(tabPersonale employee)
@@ -68,8 +67,7 @@ namespace Due.Employees
                                                orderby p.DataPresenzaOraInizio descending
                                                select p;
 
-            tabPersonale_Presenze result = query.FirstOrDefault<tabPersonale_Presenze>();
-            return result;
+            return query.FirstOrDefault<tabPersonale_Presenze>();
         }
 
         public tabPersonale_Presenze CloseFirstAvailablePresence(tabPersonale employee, Due_EntitiesDM dm)
@@ -207,8 +205,7 @@ namespace Due.Employees
 				 join u in dm.tabUtentis on (int)(p.idUtente ?? 0) equals (int)u.IDUtente
 				 where u.Nome == username
                             select p;
-			tabPersonale result = query.FirstOrDefault<tabPersonale>();
-			return result;
+			return query.FirstOrDefault<tabPersonale>();
 		}
 
 
