@@ -49,8 +49,7 @@ namespace Velrovel.WebServices.Controllers
 
             try
             {
-                _tService.Insert(value);
-                return Ok();
+                return Ok(_tService.Insert(value));
             }
             catch (Exception ex)
             {

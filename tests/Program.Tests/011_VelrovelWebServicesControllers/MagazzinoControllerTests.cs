@@ -48,12 +48,13 @@ namespace Program.Tests.WebServices
         [Fact]
         public void Crud_InserisceElencaLeggeAggiornaElimina()
         {
-            Assert.IsType<OkResult>(Controller().Post(new DTOMagazzino { Magazzino = "Centrale", OrdineVisualizzazione = 1 }));
-            Assert.IsType<OkResult>(Controller().Post(new DTOMagazzino { Magazzino = "Negozio", OrdineVisualizzazione = 2 }));
+            Assert.IsType<OkNegotiatedContentResult<int?>>(Controller().Post(new DTOMagazzino { Magazzino = "Centrale", OrdineVisualizzazione = 1 }));
+            int? nuovo = Assert.IsType<OkNegotiatedContentResult<int?>>(Controller().Post(new DTOMagazzino { Magazzino = "Negozio", OrdineVisualizzazione = 2 })).Content;
             List<DTOMagazzino> tutti = Tutti();
             Assert.Equal(new[] { "Centrale", "Negozio" }, tutti.OrderBy(m => m.OrdineVisualizzazione).Select(m => m.Magazzino));
 
             int id = tutti.Single(m => m.Magazzino == "Negozio").Id;
+            Assert.Equal(id, nuovo);
             Assert.Equal("Negozio", Assert.IsType<OkNegotiatedContentResult<DTOMagazzino>>(Controller().Get(id)).Content.Magazzino);
 
             Assert.IsType<OkResult>(Controller().Put(new DTOMagazzino { Id = id, Magazzino = "Punto vendita", OrdineVisualizzazione = 2 }));

@@ -23,7 +23,7 @@ namespace Program.Tests.WebServices.Ordini
         public void InserisciAggiornaELeggi_ConLeRighe()
         {
             var c = Controller<ColloController>();
-            Assert.IsType<OkResult>(c.Post(new DTOCollo { IdentificativoCliente = "C-9" }));
+            Ok<int?>(c.Post(new DTOCollo { IdentificativoCliente = "C-9" }));
             int id = Nuovo("C-1", 1, (1, 2), (2, 1));
             Nuovo("C-1", 1, (3, 4));
 

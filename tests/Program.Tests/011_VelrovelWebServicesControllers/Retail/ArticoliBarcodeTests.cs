@@ -80,8 +80,8 @@ namespace Program.Tests.WebServices.Retail
         public void BarcodePreprocessor_RegistraEdElencaLeAcquisizioni()
         {
             var c = Controller<BarcodePreprocessorController>();
-            Assert.IsType<OkResult>(c.Post(new DTOStrutturaAcquisizioneBarcode { IdTransazione = 7, Barcode = "8001", Quantita = 2 }));
-            Assert.IsType<OkResult>(c.Post(new DTOStrutturaAcquisizioneBarcode { IdTransazione = 7, Barcode = "8002", Quantita = 1 }));
+            Contenuto<int?>(c.Post(new DTOStrutturaAcquisizioneBarcode { IdTransazione = 7, Barcode = "8001", Quantita = 2 }));
+            Contenuto<int?>(c.Post(new DTOStrutturaAcquisizioneBarcode { IdTransazione = 7, Barcode = "8002", Quantita = 1 }));
             Assert.Equal(new[] { "8001", "8002" }, Contenuto<List<DTOStrutturaAcquisizioneBarcode>>(c.Get()).Select(x => x.Barcode));
         }
 

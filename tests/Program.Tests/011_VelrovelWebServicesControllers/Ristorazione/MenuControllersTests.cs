@@ -29,9 +29,10 @@ namespace Program.Tests.WebServices
         public void Pietanza_NuovaPrendeIlCodiceSuccessivo()
         {
             var controller = Controller<PietanzaController>();
-            Assert.IsType<OkResult>(controller.Post(new DTOPietanza { Codice = "TI", Descrizione = "Tiramisù", Prezzo = 5 }));
+            int? nuovo = Ok<int?>(controller.Post(new DTOPietanza { Codice = "TI", Descrizione = "Tiramisù", Prezzo = 5 }));
             DTOPietanza tiramisu = Ok<List<DTOPietanza>>(controller.Get()).Single(p => p.Codice == "TI");
             Assert.Equal(Acqua + 1, tiramisu.Id);
+            Assert.Equal(tiramisu.Id, nuovo);
             Assert.Equal("Tiramisù", Ok<DTOPietanza>(controller.Get(tiramisu.Id)).Descrizione);
         }
     }
