@@ -104,7 +104,7 @@ namespace Velrovel.Forms
         private void SetBtnCaptions()
         {
             // An id of 0 or less means a new record, shown with the captions Annulla and
-            // Inserisci. Only the captions change: the clicks still raise Delete and Update.
+            // Inserisci. Annulla still raises Delete; Inserisci raises Insert.
             if (currentId <= 0)
             {
                 this.btnElimina.Caption = "Annulla";
@@ -139,16 +139,19 @@ namespace Velrovel.Forms
         #region EventHandler btn
         private void BtnAggiorna_Click(object sender, EventArgs e)
         {
-            // Validation runs first. A non-null exception goes to ValidationError and Update is
-            // not raised. A new record also raises Update, so handlers tell insert from update by
-            // the id.
+            // Validation runs first. A non-null exception goes to ValidationError and neither
+            // Insert nor Update is raised. A new record (id 0 or less) raises Insert, a saved one
+            // Update.
             var Error = this.ValidaDTO(this.CurrentDTO);
             if(Error != null)
             {
                 this.OnValidationError(Error, this.CurrentDTO);
                 return;
             }
-            this.OnUpdate(this.CurrentDTO);
+            if (currentId <= 0)
+                this.OnInsert(this.CurrentDTO);
+            else
+                this.OnUpdate(this.CurrentDTO);
         }
 
         private void BtnNuovo_Click(object sender, EventArgs e)

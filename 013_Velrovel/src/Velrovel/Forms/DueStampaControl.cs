@@ -285,32 +285,40 @@ namespace Velrovel.Forms
             // and "A=2" it gets "A=1 OR A=2".
             if (((RptItem)cbbreport.SelectedItem).isGroupBy)
             {
-                var clausolaWhere = string.Join(" OR ",ClausulaWhere.Select(x => x.clausulaWhere));
-                if (radioStampa.Checked)
-                    printer.PrintReport(((RptItem)cbbreport.SelectedItem).FullPath, connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere, "", "", "0;0;0;0", cbbprinter.Text, Convert.ToInt32(txtCopie.Value));
-                if (radioAnteprima.Checked)
-                    printer.ShowReport(((RptItem)cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere,"","0;0;0;0");
-                if (radioPdf.Checked || radioMail.Checked)
+                try
                 {
-                    // In grouped mode the PDF is written once, to the first entry's file name, and
-                    // its folder is created if missing.
-                    var path = Path.GetDirectoryName(ClausulaWhere[0].NomeFilePDF );
-                    if (!string.IsNullOrEmpty(path) && !Directory.Exists(path))
-                        Directory.CreateDirectory(path);
-                    printer.ExportReport(((RptItem)cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere, "", "0;0;0;0", ClausulaWhere[0].NomeFilePDF);
-                    if (radioMail.Checked)
+                    var clausolaWhere = string.Join(" OR ",ClausulaWhere.Select(x => x.clausulaWhere));
+                    if (radioStampa.Checked)
+                        printer.PrintReport(((RptItem)cbbreport.SelectedItem).FullPath, connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere, "", "", "0;0;0;0", cbbprinter.Text, Convert.ToInt32(txtCopie.Value));
+                    if (radioAnteprima.Checked)
+                        printer.ShowReport(((RptItem)cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere,"","0;0;0;0");
+                    if (radioPdf.Checked || radioMail.Checked)
                     {
-                        for (var dn = 0; dn < ClausulaWhere.Count; dn++)
+                        // In grouped mode the PDF is written once, to the first entry's file name, and
+                        // its folder is created if missing.
+                        var path = Path.GetDirectoryName(ClausulaWhere[0].NomeFilePDF );
+                        if (!string.IsNullOrEmpty(path) && !Directory.Exists(path))
+                            Directory.CreateDirectory(path);
+                        printer.ExportReport(((RptItem)cbbreport.SelectedItem).FullPath,connettioine.ServerName, connettioine.UserName, connettioine.Password, connettioine.DatabaseName, clausolaWhere, "", "0;0;0;0", ClausulaWhere[0].NomeFilePDF);
+                        if (radioMail.Checked)
                         {
-                            // The copy is skipped when a name equals the first entry's, since that
-                            // file already holds the export; other names are overwritten.
-                            if (!(ClausulaWhere[0].NomeFilePDF.Equals(ClausulaWhere[dn].NomeFilePDF)))
-                                File.Copy(ClausulaWhere[0].NomeFilePDF, ClausulaWhere[dn].NomeFilePDF, true);
-                            // InviaMail is async void and is not awaited, so the loop moves on
-                            // once the BeforeInvioMail handler first yields.
-                            InviaMail(dn);
+                            for (var dn = 0; dn < ClausulaWhere.Count; dn++)
+                            {
+                                // The copy is skipped when a name equals the first entry's, since that
+                                // file already holds the export; other names are overwritten.
+                                if (!(ClausulaWhere[0].NomeFilePDF.Equals(ClausulaWhere[dn].NomeFilePDF)))
+                                    File.Copy(ClausulaWhere[0].NomeFilePDF, ClausulaWhere[dn].NomeFilePDF, true);
+                                // InviaMail is async void and is not awaited, so the loop moves on
+                                // once the BeforeInvioMail handler first yields.
+                                InviaMail(dn);
+                            }
                         }
                     }
+                }
+                catch (Exception ex)
+                {
+                    GlobalSettings.Log.Error(ex, null);
+                    MessageBox.Show("Non è stato possibile stampare il documento", "errore di stampa", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             else
